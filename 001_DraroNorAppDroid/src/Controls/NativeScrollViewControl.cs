@@ -1,0 +1,108 @@
+using System;
+using Android.Views;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using DraroNor.App.Controls;
+
+namespace DraroNor.App.Droid.Controls
+{
+    public class NativeScrollViewControl : ScrollViewRenderer
+    {
+
+       #region FIELDS
+        private DraroNor.App.Controls.ListViewControl _control;
+        #endregion 
+
+        public float X1 { get; set; }
+
+        public float X2 { get; set; }
+
+        public float Y1 { get; set; }
+
+        public float Y2 { get; set; }
+
+        #region CONSTRUCTORS
+        public NativeScrollViewControl() 
+        {
+        }
+        #endregion 
+
+
+        protected override void OnElementChanged(VisualElementChangedEventArgs e)
+        {
+            base.OnElementChanged(e);
+
+            if (e.NewElement != null)
+                _control = e.NewElement as DraroNor.App.Controls.ListViewControl;
+                        
+            if (_control.Orientation == ControlOrientation.Horizontal)
+            {
+                OverScrollMode = OverScrollMode.Always;
+                SmoothScrollingEnabled = true;
+            }
+        }
+
+        public override bool OnTouchEvent(MotionEvent ev)
+        {
+           // Only lists whose content fits within the screen height minus 85 get swipe handling;
+           // taller content scrolls normally through the base renderer.
+           if (_control.ContentSize.Height > App.ScreenHeight - 85)
+                return base.OnTouchEvent(ev);
+            
+            if(ev.ActionMasked == MotionEventActions.Down)
+            {
+                this.X1 = ev.GetX();
+                this.Y1 = ev.GetY();
+                // Returning true on Down claims the gesture, so the later Move and Up events reach
+                // this method and can be compared with X1 and Y1.
+                return true;
+            }
+            else
+            {
+                // Every non-Down event, Move included, re-evaluates the swipe, so one drag can
+                // raise the list events many times.
+                X2 = ev.GetX();
+                Y2 = ev.GetY();
+
+                float deltaX = X1 - X2;
+                // A positive deltaY means the finger moved up, for example Y1 200 and Y2 120 give
+                // 80.
+                float deltaY = Y1 - Y2;
+                float absA = Math.Abs(deltaX);
+                float absB = Math.Abs(deltaY);
+
+                // Horizontal movement wins only when strictly larger; equal deltas, including a
+                // zero-length tap, count as vertical.
+                if(absA > absB)
+                {
+                    if (X1 > X2)
+                    {
+                        //Left
+                    }
+                    else
+                    {
+                        //Right
+                    }
+                }
+                else
+                {
+                    // While the list is busy no begin or end event is raised.
+                    if (_control.IsBusy)
+                        return base.OnTouchEvent(ev);
+
+                    if (Y1 > Y2)
+                    {
+                        //Up
+                        _control.RaiseOnListEnd();
+                    }
+                    else
+                    {
+                        //Down
+                        _control.RaiseOnListBegin();
+                    }
+                }
+            }
+            return base.OnTouchEvent(ev);
+        }
+    }
+}
