@@ -20,7 +20,7 @@ namespace Valsara.Components.XamarinForms.Utilities
         /// </summary>
         /// <returns>The platform resource path.</returns>
         /// <param name="path_within_platform_dir">Path within the platform directory.</param>
-        public static string PlatformResourcePath(string path_within_platform_dir)
+        public static string PlatformResourcePath(this string path_within_platform_dir)
         {
             // iOS and Android get no prefix, and Windows gets "Assets/" in front. For example,
             // "img/a.png" becomes "Assets/img/a.png" on Windows.

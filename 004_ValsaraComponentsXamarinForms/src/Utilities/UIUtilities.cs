@@ -13,7 +13,7 @@ namespace Valsara.Components.XamarinForms.Utilities
 		/// <param name="actually_disable">Flag: Whether to actually disable the element
 		/// or simply change the opacity. Defaults to true.</param>
 		/// <param name="opacity">Opacity. Defaults to 0.7.</param>
-		public static void Disable(VisualElement element, bool actually_disable = true, double opacity = 0.7)
+		public static void Disable(this VisualElement element, bool actually_disable = true, double opacity = 0.7)
 		{
 			if (element != null)
 			{
@@ -36,7 +36,7 @@ namespace Valsara.Components.XamarinForms.Utilities
 		/// <param name="actually_enable">Flag: Whether to actually enable the element
 		/// or simply change the opacity. Defaults to true.</param>
 		/// <param name="opacity">Opacity. Defaults to 1.0</param>
-		public static void Enable(VisualElement element, bool actually_enable = true, double opacity = 1.0)
+		public static void Enable(this VisualElement element, bool actually_enable = true, double opacity = 1.0)
 		{
 			if (element != null)
 			{
