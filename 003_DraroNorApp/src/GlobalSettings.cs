@@ -1,4 +1,3 @@
-using DraroNor.App.Constants;
 using DraroNor.App.Controllers;
 using DraroNor.App.Models;
 using Valsara.Components.XamarinForms.Extensions;

@@ -11,7 +11,7 @@ namespace DraroNor.App.Controls
 	{
 		private Label Label { get; set; }
 
-		private WrapHeightListView InfoListView { get; set; }
+		private ListViewControl InfoListView { get; set; }
 
 		public StackLayout ColorView { get; set; }
 		public TapGestureRecognizer InfoRowTapped { get; set; }

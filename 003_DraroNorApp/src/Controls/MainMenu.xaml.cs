@@ -31,7 +31,7 @@ namespace DraroNor.App.Controls
             buttonTray.Children.Add(HomeButton = new IconButton(
                 "Locker Room",
                 StringUtilities.PlatformResourcePath("Icons/MainMenu/Icon_Tab_LockerRoom.png"),
-                () => NavigationController.Push(new LandingPage()), showText: true)
+                () => NavigationController.Push(new LandingPage()), show_label: true)
             {
                 LabelFontColor = Color.White,
                 Padding = new Thickness(10, 10)
@@ -40,7 +40,7 @@ namespace DraroNor.App.Controls
             buttonTray.Children.Add(RecentActivityButton = new IconButton(
                "Recent Activity",
                StringUtilities.PlatformResourcePath("Icons/Other/Icon_RecentActivity.png"),
-               () => NavigationController.Push(new RecentActivityPage()), showText: true)
+               () => NavigationController.Push(new RecentActivityPage()), show_label: true)
             {
                 LabelFontColor = Color.White,
                 Padding = new Thickness(10, 10)
@@ -49,7 +49,7 @@ namespace DraroNor.App.Controls
             buttonTray.Children.Add(TeamButton = new IconButton(
                "Teamates",
                StringUtilities.PlatformResourcePath("Icons/MainMenu/Icon_Tab_Member.png"),
-               () => NavigationController.Push(new TeamMatesPage()), showText: true)
+               () => NavigationController.Push(new TeamMatesPage()), show_label: true)
             {
                 LabelFontColor = Color.White,
                 Padding = new Thickness(10, 10)
@@ -58,7 +58,7 @@ namespace DraroNor.App.Controls
             buttonTray.Children.Add(FavouriteTeamsButton = new IconButton(
               "Favorite Teams",
               StringUtilities.PlatformResourcePath("Icons/Other/Icon_FavouriteTeams.png"),
-              () => NavigationController.Push(new FavoriteTeamPage()), showText: true)
+              () => NavigationController.Push(new FavoriteTeamPage()), show_label: true)
             {
                 LabelFontColor = Color.White,
                 Padding = new Thickness(10, 10)
@@ -67,7 +67,7 @@ namespace DraroNor.App.Controls
             buttonTray.Children.Add(AccountButton = new IconButton(
               "Account",
               StringUtilities.PlatformResourcePath("Icons/MainMenu/Icon_Tab_Account.png"),
-              () => NavigationController.Push(new AccountPage()), showText: true)
+              () => NavigationController.Push(new AccountPage()), show_label: true)
             {
                 LabelFontColor = Color.White,
                 Padding = new Thickness(10, 10)

@@ -21,7 +21,7 @@ namespace DraroNor.App.Controls
 
             // The back button goes in at index 0 so it sits left of the title; add and action
             // buttons are appended after it, so they sit to the right.
-            tray.Children.Insert(0, cmdBack = new Valsara.Components.XamarinForms.Controls.IconButton(string.Empty, CommonIconEnum.Chevron_Left_White, action: NavigationBack) { WidthRequest = 60, VerticalOptions = LayoutOptions.Fill, HorizontalOptions = LayoutOptions.Start, BackgroundColor = (Color)Application.Current.Resources["Colour_DraroNorRed"], Padding = new Thickness(10, 10) });
+            tray.Children.Insert(0, cmdBack = new Valsara.Components.XamarinForms.Controls.IconButton(string.Empty, CommonIconEnum.Chevron_Left_White, callback: NavigationBack) { WidthRequest = 60, VerticalOptions = LayoutOptions.Fill, HorizontalOptions = LayoutOptions.Start, BackgroundColor = (Color)Application.Current.Resources["Colour_DraroNorRed"], Padding = new Thickness(10, 10) });
             tray.Children.Add(cmdAdd = new Valsara.Components.XamarinForms.Controls.IconButton(string.Empty, CommonIconEnum.Add_White) { WidthRequest = 60, VerticalOptions = LayoutOptions.Fill, IsVisible = false, Padding = new Thickness(10, 10) });
             tray.Children.Add(_buttonAction = new Button { Margin = new Thickness(5, 0), IsVisible = false, VerticalOptions = LayoutOptions.Fill, BackgroundColor = (Color)Application.Current.Resources["Colour_DraroNorBlue"], TextColor = Color.White, FontSize = Device.GetNamedSize(NamedSize.Medium, typeof(Button)) });
 

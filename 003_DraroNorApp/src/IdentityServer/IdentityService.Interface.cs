@@ -1,6 +1,4 @@
 using System.Threading.Tasks;
-using Plugin.Settings;
-using Plugin.Settings.Abstractions;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using IdentityModel.Client;

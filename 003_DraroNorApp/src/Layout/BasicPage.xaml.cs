@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using DraroNor.App.Controls;
 
 using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
 using Valsara.Components.XamarinForms.Controls;
 
 namespace DraroNor.App.Layout
@@ -266,82 +267,22 @@ namespace DraroNor.App.Layout
 
         public void ShowFailureMessage(string message, int duration = 5000)
         {
-            msgFailed.Label.Text = message;
-
-            // When the message is already showing, only the text is replaced and no new hide timer
-            // starts, so the first timer still decides when it closes.
-            if (!msgFailed.IsVisible)
-            {
-                msgFailed.Opacity = 0;
-                msgFailed.IsVisible = true;
-                msgFailed.FadeTo(1, 500);
-
-                // A duration of zero or less keeps the message up until HideFailureMessage is
-                // called.
-                if (duration > 0)
-                {
-                    // The 500 ms fade-in is added, so the default hides after 5.5 seconds.
-                    Device.StartTimer(TimeSpan.FromMilliseconds(500 + duration), () =>
-                    {
-                        this.HideFailureMessage();
-                        
-                        return false;
-                    });                    
-                }
-            }
+            msgFailed.Show(message, duration);
         }
 
         public void HideFailureMessage()
         {
-            if (msgFailed.IsVisible)
-            {
-                msgFailed.FadeTo(0, 500);
-                // Visibility is turned off only after the 500 ms fade ends, otherwise the control
-                // would vanish abruptly.
-                Device.StartTimer(TimeSpan.FromMilliseconds(500), () =>
-                {
-                    msgFailed.IsVisible = false;
-                    
-                    return false;
-                });
-            }
+            msgFailed.Hide();
         }
 
         public void ShowConfirmationMessage(string message, int duration = 3000)
         {
-            msgConfirm.Label.Text = message;
-
-            if (!msgConfirm.IsVisible)
-            {
-                msgConfirm.Opacity = 0;
-                msgConfirm.IsVisible = true;
-                    msgConfirm.FadeTo(1, 500);
-
-                if (duration > 0)
-                {
-                    // With the default of 3000, the hide starts 3.5 seconds after the call.
-                    Device.StartTimer(TimeSpan.FromMilliseconds(500 + duration), () =>
-                    {
-                        this.HideConfirmationMessage();
-                        
-                        return false;
-                    });
-                }
-            }
+            msgConfirm.Show(message, duration);
         }
 
         public void HideConfirmationMessage()
         {
-            if (msgConfirm.IsVisible)
-            {
-                msgConfirm.FadeTo(0, 500);
-                Device.StartTimer(TimeSpan.FromMilliseconds(500), () =>
-                {
-                    msgConfirm.IsVisible = false;
-
-                    return false;
-                });
-            }
+            msgConfirm.Hide();
         }
 
         public bool ScrollToChildElement(View childElement, int buffer = 0)

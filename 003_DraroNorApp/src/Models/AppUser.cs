@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Xamarin.Auth;
 using System.ComponentModel;
 using Newtonsoft.Json;
 using Valsara.Components.XamarinForms.Utilities;

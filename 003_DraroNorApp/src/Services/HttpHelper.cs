@@ -10,7 +10,6 @@ using System.Threading;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
 
-using Xamarin.Auth;
 using Xamarin.Forms;
 
 namespace DraroNor.App.Services

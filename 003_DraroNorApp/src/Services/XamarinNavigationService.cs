@@ -1,4 +1,3 @@
-using DraroNor.Core;
 using Xamarin.Forms;
 using System;
 using System.Collections.Generic;

@@ -6,7 +6,6 @@ using DraroNor.App.Controls;
 using System;
 using System.Linq;
 using System.IO;
-using Plugin.Settings.Abstractions;
 using DraroNor.App.Controllers;
 
 namespace DraroNor.App.Views

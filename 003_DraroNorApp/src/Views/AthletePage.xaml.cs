@@ -57,7 +57,7 @@ namespace DraroNor.App.Views
 
 				try
 				{
-					HttpHelperResponse r = await AthleteController.RemoveAthleteAsync(GlobalSettings.Instance.UserSSID, item.Athlete.SSID);
+					HttpClientResponse r = await AthleteController.RemoveAthleteAsync(GlobalSettings.Instance.UserSSID, item.Athlete.SSID);
 
 					switch (r.ResponseCode)
 					{

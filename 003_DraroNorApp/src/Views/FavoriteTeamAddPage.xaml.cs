@@ -127,7 +127,7 @@ namespace DraroNor.App.Views
             try
             {
                 // Add team
-                TeamSearchResults result = await TeamController.AddTeamsAsync(GlobalSettings.Instance.UserSSID, new List<Team>
+                HttpClientResponse result = await TeamController.AddTeamsAsync(GlobalSettings.Instance.UserSSID, new List<Team>
                 {
                     item.Team
                 });

@@ -279,7 +279,7 @@ namespace DraroNor.App.Views
                     // Set item as connected
                     team.IsConnected = true;
 
-                    ListItem t = new TeamItemView(team);
+                    View t = new TeamItemView(team);
 
                     this.listResult.Add(t);
                 }

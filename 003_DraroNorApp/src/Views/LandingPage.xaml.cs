@@ -272,7 +272,7 @@ namespace DraroNor.App.Views
         private async Task<List<FeedItem>> GetAPageOfFeed(int visibilityId, bool isRefresh, int page, int pageSize, int dateRecurse = 0)
         {
             Feed feed = new Feed();
-            feed = await ActivityController.GetUserFeedItems(ssid: _user.SSID, visibilityId: visibilityId, isRefresh: isRefresh, page: page, pageSize: pageSize, dateRecurse: dateRecurse);
+            feed = await ActivityController.GetUserFeedItems(SSID: _user.SSID, visibilityId: visibilityId, isRefresh: isRefresh, page: page, pageSize: pageSize, dateRecurse: dateRecurse);
             // The page and date recurse values come from the response, not from the arguments, so
             // the server controls how paging advances.
             this._page = feed.Page;
@@ -297,7 +297,7 @@ namespace DraroNor.App.Views
                     ReactionTypeID = reactionType,
                 };
 
-                result = await ActivityController.ToggleFeedReactionAsync(feedItemId: item.FeedItem.ItemID, reaction: reactedFeed);
+                result = await ActivityController.ToggleFeedReactionAsync(item_id: item.FeedItem.ItemID, reaction: reactedFeed);
 
                 // An empty or null ItemID in the result is treated as a failed reaction, and the
                 // item's stored reaction is left unchanged.
@@ -323,7 +323,7 @@ namespace DraroNor.App.Views
             int result = 0;
             try
             {
-                result = await ActivityController.Delete(itemId: itemId);
+                result = await ActivityController.Delete(item_id: itemId);
                 // A positive count means the delete took effect. The caller removes the view only
                 // in that case.
                 if (result > 0)

@@ -214,7 +214,7 @@ namespace DraroNor.App.Views
                     // messages below start from the same thread as the handler.
                     int authenticationResult = (await InitializeAppAsync(e.Account).ConfigureAwait(true));
 
-                    if (authenticationResult == (int)AuthenticationResult.Success)
+                    if (authenticationResult == (int)AuthenticateResultEnum.Authenticated)
                     {
                         App.GoToMainPage();                        
                     }
@@ -341,12 +341,12 @@ namespace DraroNor.App.Views
         }
 
         /// <summary>
-        /// Returns an AuthenticationResult value as an int. Exceptions are not caught here and pass
+        /// Returns an AuthenticateResultEnum value as an int. Exceptions are not caught here and pass
         /// to the caller.
         /// </summary>
         public async Task<int> InitializeAppAsync(Account account)
         {
-            int result = (int)AuthenticationResult.UserNotAuthenticated;
+            int result = (int)AuthenticateResultEnum.FailedAuthentication;
 
             string accessToken = string.Empty;
             string idToken = string.Empty;
@@ -371,7 +371,7 @@ namespace DraroNor.App.Views
                 }
 
                 // With no account or no access token, nothing is stored and the result stays
-                // UserNotAuthenticated, which the caller shows as a failed login.
+                // FailedAuthentication, which the caller shows as a failed login.
                 if (!string.IsNullOrWhiteSpace(accessToken))
                 {
                     // The tokens are stored before the user info call, so they stay in
@@ -382,7 +382,7 @@ namespace DraroNor.App.Views
                     GlobalSettings.Instance.RefreshToken = refreshToken;
 
                     JObject info = await identityService.GetUserInfoAsync(accessToken).ConfigureAwait(true);
-                    result = await AccountController.RefreshDataAsync(info);
+                    result = await AccountController.RefreshDataAsync((string)info?["sub"]);
                 }
             }
             catch

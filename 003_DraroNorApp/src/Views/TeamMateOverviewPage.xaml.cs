@@ -7,7 +7,6 @@ using DraroNor.App.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.Xaml;
-using DraroNor.App.Interfaces;
 using System.Threading.Tasks;
 
 namespace DraroNor.App.Views

@@ -188,7 +188,7 @@ namespace DraroNor.App.Views
 
                 try
                 {
-                    HttpHelperResponse response = await TeamMateController.RemoveTeamMateAsync(GlobalSettings.Instance.UserSSID, t.SSID);
+                    HttpClientResponse response = await TeamMateController.RemoveTeamMateAsync(GlobalSettings.Instance.UserSSID, t.SSID);
                     // Only Successful returns early; any other response code falls through to
                     // clear IsBusy with no message shown.
                     switch (response.ResponseCode)
@@ -225,7 +225,7 @@ namespace DraroNor.App.Views
             {
                 // Argument order here is the other user's SSID first, then the current user's, the
                 // reverse of RemoveTeamMateAsync.
-                HttpHelperResponse response = await TeamMateController.ApproveTeamMateAsync(teamMate.SSID, GlobalSettings.Instance.UserSSID);
+                HttpClientResponse response = await TeamMateController.ApproveTeamMateAsync(teamMate.SSID, GlobalSettings.Instance.UserSSID);
                 switch (response.ResponseCode)
                 {
                     case HttpHelperResponseEnum.Successful:
