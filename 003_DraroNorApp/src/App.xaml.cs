@@ -207,6 +207,12 @@ namespace DraroNor.App
         public static double ScreenWidth { get; set; }
         public static double ScreenHeight { get; set; }
 
+        /// <summary>
+        /// The server a developer build is launched with, ending in "/"; set before the App is
+        /// created. Null keeps the shipped addresses.
+        /// </summary>
+        public static string ServerAddress { get; set; }
+
 
         public static bool IsUsingMockData = true;
         public static string BackendUrl = "https://localhost:5000";

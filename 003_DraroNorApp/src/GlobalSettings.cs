@@ -17,6 +17,7 @@ namespace DraroNor.App
     {
         public int CacheExpiryInMinutes { get; set; } = 60;
         private string _baseEndpoint = "https://www.sportsportal.example/api/v1/";
+        private string _signInEndpoint = "https://signin.sportsportal.example/";
         /// <summary>
         /// Runs once, when the static instance is built. Every endpoint value is rewritten into the
         /// store from _baseEndpoint, and the client credentials are stored again, so values saved
@@ -25,6 +26,13 @@ namespace DraroNor.App
         private GlobalSettings()
         {
             LogoutRequested = false;
+            // A build launched with a server address (App.ServerAddress) asks that server for both
+            // the API and the sign-in.
+            if (!string.IsNullOrEmpty(App.ServerAddress))
+            {
+                _baseEndpoint = $"{App.ServerAddress}api/v1/";
+                _signInEndpoint = App.ServerAddress;
+            }
             // Must come after _baseEndpoint has its initial value, which field initializers
             // guarantee. The derived addresses are built from it.
             UpdateEndpoints();
@@ -603,14 +611,14 @@ namespace DraroNor.App
             UserServiceEndpoint = $"{_baseEndpoint}core/users/";
             LogServiceEndpoint = $"{_baseEndpoint}Logger/Log/";
             MediaServiceEndpoint = $"{_baseEndpoint}Media/";
-            AuthorizeRequestUrl = "https://signin.sportsportal.example/connect/authorize";
+            AuthorizeRequestUrl = $"{_signInEndpoint}connect/authorize";
             AuthorizeCallback = "com.sportsportal.app:/authorizecallback";
-            UserLoginEndpoint = "https://signin.sportsportal.example/account/login";
-            UserAuthenticateEndpoint = "https://signin.sportsportal.example/account/authenticate";
-            UserInfoEndpoint = "https://signin.sportsportal.example/connect/userinfo";
-            CreateAccountEndpoint = "https://signin.sportsportal.example/Process/NewAccount";
-            TokenEndpoint = "https://signin.sportsportal.example/connect/token";         
-            LogoutEndpoint = "https://signin.sportsportal.example/connect/endsession";
+            UserLoginEndpoint = $"{_signInEndpoint}account/login";
+            UserAuthenticateEndpoint = $"{_signInEndpoint}account/authenticate";
+            UserInfoEndpoint = $"{_signInEndpoint}connect/userinfo";
+            CreateAccountEndpoint = $"{_signInEndpoint}Process/NewAccount";
+            TokenEndpoint = $"{_signInEndpoint}connect/token";         
+            LogoutEndpoint = $"{_signInEndpoint}connect/endsession";
             LogoutCallback = "http://sportsportal.example/signout-callback-oidc";            
         }
 

@@ -4,6 +4,8 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using DraroNor.App.Controls;
 
+[assembly: ExportRenderer(typeof(ListViewControl), typeof(DraroNor.App.Droid.Controls.NativeScrollViewControl))]
+
 namespace DraroNor.App.Droid.Controls
 {
     public class NativeScrollViewControl : ScrollViewRenderer

@@ -1,3 +1,5 @@
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.BoxView), typeof(Valsara.Components.XamarinForms.Android.Renderers.BoxViewRenderer))]
+
 namespace Valsara.Components.XamarinForms.Android.Renderers
 {
     using System;

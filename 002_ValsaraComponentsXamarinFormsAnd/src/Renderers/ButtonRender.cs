@@ -1,3 +1,5 @@
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.Button), typeof(Valsara.Components.XamarinForms.Android.Renderers.ButtonRender))]
+
 namespace Valsara.Components.XamarinForms.Android.Renderers
 {
     using System;

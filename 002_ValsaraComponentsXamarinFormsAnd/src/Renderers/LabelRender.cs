@@ -1,3 +1,5 @@
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.Label), typeof(Valsara.Components.XamarinForms.Android.Renderers.LabelRender))]
+
 namespace Valsara.Components.XamarinForms.Android.Renderers
 {
     using System;

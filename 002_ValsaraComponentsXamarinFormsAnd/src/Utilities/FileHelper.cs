@@ -1,3 +1,5 @@
+[assembly: Xamarin.Forms.Dependency(typeof(Valsara.Components.XamarinForms.Android.Utilities.FileHelper))]
+
 namespace Valsara.Components.XamarinForms.Android.Utilities
 {
     using global::Android.Content.Res;
