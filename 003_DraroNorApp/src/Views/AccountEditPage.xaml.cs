@@ -196,7 +196,8 @@ namespace DraroNor.App.Views
                     City = _user.City,
                     HomeTown = _user.HomeTown,
                     CountryCode = _user.CountryCode,
-                    Issues = _user.Issues,
+                    // The issues as IssuesPage left them in the cache, not as this page read them.
+                    Issues = GlobalSettings.Instance.CachedUser.Issues,
                     TimeZoneID = _user.TimeZoneID,
                     StatusID = _user.StatusID,
                     CreationDate = _user.CreationDate,

@@ -188,10 +188,12 @@ namespace DraroNor.App.Views
                                                 || GlobalSettings.Instance.CachedTeamMates?.Count > 0;
                 if (hasSomethingOnFavourites)
                 {
-                    // With the counter above 7, no request is made and _feeds keeps the previous
-                    // batch.
+                    // With the counter above 7 the server has nothing more: no request is made and
+                    // nothing is loaded.
                     if (this._onDateRecurse <= 7)
                         this._feeds = await GetAPageOfFeed(visibilityId: 0, isRefresh: IsRefresh, page: _page, pageSize: _pageSize, dateRecurse: _onDateRecurse);
+                    else
+                        return;
                 }
                 else
                 {

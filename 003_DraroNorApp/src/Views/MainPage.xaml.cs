@@ -128,16 +128,15 @@ namespace DraroNor.App.Views
                     // The flag is cleared before the server call, so a failed logout request is
                     // not retried on the next visit to this page.
                     GlobalSettings.Instance.LogoutRequested = false;
+                    // The identity token is read first: it names the session that the server ends.
+                    var identityToken = GlobalSettings.Instance.IdentityToken;
                     // Local user and identity data are cleared before the network call, so the
                     // device is signed out even when the server request throws.
                     AccountController.ClearUserData();
                     AccountController.ClearIdentityData();
 
                     IdentityService identityService = new IdentityService();
-                    // This reads the identity token after the clear calls above, so the request
-                    // only has a token if ClearIdentityData leaves
-                    // GlobalSettings.Instance.IdentityToken alone.
-                    await HttpHelper.GetAsync(identityService.CreateLogoutRequest(GlobalSettings.Instance.IdentityToken, false), null);
+                    await HttpHelper.GetAsync(identityService.CreateLogoutRequest(identityToken, false), null);
                     ToggleActivityIndicator(false);
                 }
             }

@@ -146,6 +146,7 @@ namespace DraroNor.App.Views
 				}
 				// Each visit starts with an empty keyword and loads the first page of results.
 				_keyword = string.Empty;
+				_page = 0;
 				listResult.Clear ();
 				listResult.IsBusy = true;
 				//call the backend service

@@ -351,11 +351,11 @@ namespace DraroNor.App.Views
             if (resultAction == option1)
             {
                 // Removes the link or image and resets both flags, which re-enables link scanning
-                // and the camera button. _selectedMediaFile is left as it is, so a removed photo
-                // can still be uploaded on post.
+                // and the camera button. The picked photo goes too, so it is not uploaded on post.
                 stackContent.Children.Clear();
                 _isLinkInserted = false;
                 _isImageInserted = false;
+                _selectedMediaFile = null;
                 buttonGetImage.IsVisible = true;
             }
             else if (resultAction == option2)
