@@ -41,6 +41,7 @@ namespace Xamarin.Forms
             LoadReferences(activity.GetType().Assembly, new HashSet<string>());
             Device.PlatformServices = new AndroidPlatformServices();
             Device.SetIdiom(TargetIdiom.Phone);
+            Device.Info = new AndroidDeviceInfo();
             DependencyService.Register<ISystemResourcesProvider, SystemResourcesProvider>();
             DependencyService.Register<IDeserializer, PropertyStore>();
             Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) });
@@ -349,6 +350,15 @@ namespace Xamarin.Forms.Platform.Android
             var lines = double.IsInfinity(widthConstraint) || widthConstraint <= 0 ? 1 : Math.Ceiling(width / widthConstraint);
             return new SizeRequest(new Size(Math.Min(width, widthConstraint), 20 * Math.Max(1, lines)));
         }
+    }
+
+    internal sealed class AndroidDeviceInfo : DeviceInfo
+    {
+        private static global::Android.Util.DisplayMetrics Metrics => global::Android.Content.Res.Resources.System.DisplayMetrics;
+
+        public override Size PixelScreenSize => new Size(Metrics.WidthPixels, Metrics.HeightPixels);
+        public override Size ScaledScreenSize => new Size(Metrics.WidthPixels / Metrics.Density, Metrics.HeightPixels / Metrics.Density);
+        public override double ScalingFactor => Metrics.Density;
     }
 
     internal sealed class LooperTicker : Ticker

@@ -54,6 +54,7 @@ namespace DraroNor.Device
         /// <summary>Turns the phone on and starts the app's launcher activity with the server address.</summary>
         public string Launch()
         {
+            NetworkActivity.Watch();
             var metrics = Resources.System.DisplayMetrics;
             metrics.Density = 2;
             metrics.WidthPixels = 720;
@@ -160,17 +161,17 @@ namespace DraroNor.Device
             return Settle();
         }
 
-        // The screen once nothing has changed on it for a little while.
+        // The screen once the app waits for no answer and nothing has changed on it for a little while.
         private string Settle()
         {
             var clock = Stopwatch.StartNew();
             string last = null, screen;
             var same = 0;
-            while (same < 4 && clock.Elapsed < Patience)
+            while (same < 3 && clock.Elapsed < Patience)
             {
                 Thread.Sleep(100);
                 screen = Screen();
-                same = screen == last ? same + 1 : 0;
+                same = screen == last && !NetworkActivity.Busy ? same + 1 : 0;
                 last = screen;
             }
             return last;

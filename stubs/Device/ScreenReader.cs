@@ -199,6 +199,7 @@ namespace DraroNor.Device
                     break;
                 }
             }
+            page.IsPlatformEnabled = true;
             if (page != shown)
             {
                 shown?.SendDisappearing();
@@ -219,6 +220,8 @@ namespace DraroNor.Device
             if (element is VisualElement visual)
             {
                 if (!visual.IsVisible) yield break;
+                // A shown view has its native view, which is what lets Forms measure it and show its alerts.
+                visual.IsPlatformEnabled = true;
                 Platform.CreateRendererWithContext(visual, Forms.Context);
             }
             yield return (element, Describe(element));

@@ -38,6 +38,7 @@ namespace DraroNor.Server
             var data = builder.Configuration["data"] ?? Path.Combine(Path.GetTempPath(), "draronor-server");
             Directory.CreateDirectory(data);
             var store = Store.Open(data, Path.Combine(AppContext.BaseDirectory, "seed.json"));
+            builder.Services.AddSingleton(store);
 
             var app = builder.Build();
             app.Use(async (context, next) =>
