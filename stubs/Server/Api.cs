@@ -17,7 +17,6 @@ namespace DraroNor.Server
 {
     internal class Api
     {
-        private const int LastDateRecurse = 8;
         private static readonly HttpClient web = new HttpClient { Timeout = TimeSpan.FromSeconds(8) };
         private readonly Store store;
 
@@ -150,20 +149,19 @@ namespace DraroNor.Server
                 (string ssid, bool refresh, int? page, int? pageSize, int? dateRecurse) => Locked(() =>
                 {
                     // The feed: my posts and my teammates' posts, newest first. A refresh brings the
-                    // newest page and leaves the paging where it was; a page with nothing after it
-                    // answers a DateRecurse past 7, where the app stops asking.
+                    // newest page and leaves the paging where it was. A page that finds nothing more
+                    // takes the search one date step further back; past 7 steps the app stops asking.
                     var size = Math.Max(1, pageSize ?? 15);
                     var current = Math.Max(1, page ?? 1);
+                    var depth = dateRecurse ?? 0;
                     var authors = new HashSet<string>(TeamMatesOf(ssid).Where(t => t.StatusID == 3).Select(t => t.SSID)) { ssid };
                     var feed = store.Posts.Where(p => authors.Contains(p.PostedBySSID)).OrderByDescending(p => p.CreationDate).ToList();
-                    var shown = refresh ? 1 : current;
-                    var items = feed.Skip((shown - 1) * size).Take(size).Select(p => PostView(p, ssid)).ToList();
-                    var more = feed.Count > shown * size;
+                    var items = feed.Skip(((refresh ? 1 : current) - 1) * size).Take(size).Select(p => PostView(p, ssid)).ToList();
                     return Results.Json(new
                     {
                         FeedItems = items,
-                        Page = refresh ? current : current + 1,
-                        DateRecurse = refresh ? dateRecurse ?? 0 : more ? 0 : LastDateRecurse
+                        Page = refresh || items.Count == 0 ? current : current + 1,
+                        DateRecurse = refresh || items.Count > 0 ? depth : depth + 1
                     });
                 }));
             activity.MapGet("/ID/{ssid}/Visibility/{visibility}/Language/{lang}", (string ssid, int? page, int? pageSize) => Locked(() =>
