@@ -320,7 +320,7 @@ namespace Xamarin.Forms.Platform.Android
 
         public Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken) => http.GetStreamAsync(uri, cancellationToken);
 
-        public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException("The stand-in phone has no isolated storage.");
+        public IIsolatedStorageFile GetUserStoreForApplication() => new AppStorage();
 
         /// <summary>As Android does: a VIEW intent for the address, which the system hands to the browser or an app.</summary>
         public void OpenUriAction(Uri uri) => Forms.Context.StartActivity(new Intent(Intent.ActionView, global::Android.Net.Uri.Parse(uri.OriginalString)));
@@ -350,6 +350,20 @@ namespace Xamarin.Forms.Platform.Android
             var lines = double.IsInfinity(widthConstraint) || widthConstraint <= 0 ? 1 : Math.Ceiling(width / widthConstraint);
             return new SizeRequest(new Size(Math.Min(width, widthConstraint), 20 * Math.Max(1, lines)));
         }
+    }
+
+    /// <summary>The app's own files (the image cache among them), in a folder of its storage.</summary>
+    internal sealed class AppStorage : IIsolatedStorageFile
+    {
+        private static string Full(string path) => System.IO.Path.Combine(Context.DataDirectory, "files", path);
+
+        public Task CreateDirectoryAsync(string path) => Task.FromResult(Directory.CreateDirectory(Full(path)));
+        public Task<bool> GetDirectoryExistsAsync(string path) => Task.FromResult(Directory.Exists(Full(path)));
+        public Task<bool> GetFileExistsAsync(string path) => Task.FromResult(File.Exists(Full(path)));
+        public Task<DateTimeOffset> GetLastWriteTimeAsync(string path) => Task.FromResult(new DateTimeOffset(File.GetLastWriteTimeUtc(Full(path))));
+        public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access) => OpenFileAsync(path, mode, access, FileShare.Read);
+        public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access, FileShare share) =>
+            Task.FromResult<Stream>(new FileStream(Full(path), mode, access, share));
     }
 
     internal sealed class AndroidDeviceInfo : DeviceInfo

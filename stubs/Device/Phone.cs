@@ -93,8 +93,9 @@ namespace DraroNor.Device
             var space = command.IndexOf(' ');
             var verb = (space < 0 ? command : command.Substring(0, space)).ToLowerInvariant();
             var rest = space < 0 ? "" : command.Substring(space + 1).Trim();
+            // What is typed keeps its trailing spaces: a space after a word is part of typing it.
             string Left() => rest.Split('=', 2)[0].Trim();
-            string Right() => rest.Contains('=') ? rest.Split('=', 2)[1].Trim() : throw new PhoneException("Write it as: " + verb + " FIELD = VALUE");
+            string Right() => rest.Contains('=') ? command.Split('=', 2)[1].TrimStart() : throw new PhoneException("Write it as: " + verb + " FIELD = VALUE");
 
             switch (verb)
             {

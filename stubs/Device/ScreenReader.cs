@@ -121,7 +121,7 @@ namespace DraroNor.Device
             var list = Views(Visible(new StringBuilder())).Select(v => v.Item1).OfType<ScrollView>()
                 .FirstOrDefault(v => Platform.GetRenderer(v) != null) ?? throw new PhoneException("There is no list to swipe.");
             var view = (Android.Views.View)Platform.GetRenderer(list);
-            float from = up ? 1000 : 300, to = up ? 300 : 1000;
+            float from = up ? 1250 : 50, to = up ? 50 : 1250;
             view.DispatchTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Down, 360, from, 0));
             view.DispatchTouchEvent(MotionEvent.Obtain(0, 50, MotionEventActions.Move, 360, (from + to) / 2, 0));
             view.DispatchTouchEvent(MotionEvent.Obtain(0, 100, MotionEventActions.Up, 360, to, 0));

@@ -149,7 +149,7 @@ namespace DraroNor.Server
                 (string ssid, bool refresh, int? page, int? pageSize, int? dateRecurse) => Locked(() =>
                 {
                     // The feed: my posts and my teammates' posts, newest first. A refresh brings the
-                    // newest page and leaves the paging where it was. A page that finds nothing more
+                    // newest page; the paging goes on after it. A page that finds nothing more
                     // takes the search one date step further back; past 7 steps the app stops asking.
                     var size = Math.Max(1, pageSize ?? 15);
                     var current = Math.Max(1, page ?? 1);
@@ -160,7 +160,7 @@ namespace DraroNor.Server
                     return Results.Json(new
                     {
                         FeedItems = items,
-                        Page = refresh || items.Count == 0 ? current : current + 1,
+                        Page = refresh ? Math.Max(current, 2) : items.Count == 0 ? current : current + 1,
                         DateRecurse = refresh || items.Count > 0 ? depth : depth + 1
                     });
                 }));

@@ -213,7 +213,8 @@ namespace DraroNor.App.Views
 
                 if (_itemsReturned > 0)
                 {
-                    Device.BeginInvokeOnMainThread(() =>
+                    // Awaited, so the count below sees this batch on screen before another load starts.
+                    await Device.InvokeOnMainThreadAsync(() =>
                     {
                         // The very first batch is always appended, even for a top refresh, because
                         // there is nothing above it to insert before.

@@ -20,6 +20,36 @@ namespace DraroNor.Tests.Phone
             return phone.Do("wait Tabs:");
         }
 
+        /// <summary>From the locker room: the favourite players page, its add page, a search and a tap on the player.</summary>
+        public static string AddFavouritePlayer(this PhoneSession phone, string search, string player)
+        {
+            phone.Do("tap FAVORITE PLAYERS");
+            phone.Do("tap Icon_24_Add_White");
+            phone.Do("type Search = " + search);
+            phone.Do("tap " + player);
+            phone.Do("back");
+            return phone.Do("back");
+        }
+
+        /// <summary>What would you like to share? with a text, and Post.</summary>
+        public static string Post(this PhoneSession phone, string text)
+        {
+            phone.Do("tap What would you like to share?");
+            phone.Do("type What = " + text);
+            return phone.Do("tap Post");
+        }
+
+        /// <summary>Swipes the list as a user does until the text shows, twenty times at most.</summary>
+        public static string SwipeUntil(this PhoneSession phone, string direction, string text)
+        {
+            var screen = phone.Screen;
+            for (var i = 0; i < 20 && !screen.Contains(text); i++)
+            {
+                screen = phone.Do("swipe " + direction);
+            }
+            return screen;
+        }
+
         public static string SignIn(this PhoneSession phone, string userName, string password = Password)
         {
             phone.Do("tap Login");
