@@ -162,7 +162,8 @@ namespace DraroNor.Device
             return Settle();
         }
 
-        // The screen once the app waits for no answer and nothing has changed on it for a little while.
+        // The screen once the app waits for no answer, has no work queued and nothing has changed on
+        // it for a little while.
         private string Settle()
         {
             var clock = Stopwatch.StartNew();
@@ -172,7 +173,7 @@ namespace DraroNor.Device
             {
                 Thread.Sleep(100);
                 screen = Screen();
-                same = screen == last && !NetworkActivity.Busy ? same + 1 : 0;
+                same = screen == last && !NetworkActivity.Busy && ThreadPool.PendingWorkItemCount == 0 ? same + 1 : 0;
                 last = screen;
             }
             return last;

@@ -66,6 +66,11 @@ namespace DraroNor.Device
             // one of its parents, or a view laid over it later in its parent's children.
             for (Element child = view, parent = view.Parent; child != null; child = parent, parent = parent?.Parent)
             {
+                if (child is Cell row && parent is ListView rows)
+                {
+                    rows.NotifyRowTapped(rows.TemplatedItems.IndexOf(row), row);
+                    return;
+                }
                 var candidates = new List<Element> { child };
                 if (parent != null)
                 {

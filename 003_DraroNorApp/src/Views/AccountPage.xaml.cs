@@ -45,6 +45,8 @@ namespace DraroNor.App.Views
 
 			// Read on every appearance, so changes made while the page was hidden show up.
 			var account = GlobalSettings.Instance.CachedUser;
+			// Rows hidden for an empty field on an earlier visit show again once it is filled in.
+			pnlCity.IsVisible = pnlCountry.IsVisible = pnlAge.IsVisible = true;
 
 			imageAvatar.Source = account.Source;
 			labelFullName.Text = account.FullName;

@@ -1,0 +1,112 @@
+using System.Linq;
+using DraroNor.Tests.Phone;
+using Xunit;
+
+namespace DraroNor.Tests
+{
+    /// <summary>J14, J15, J18-J21: favourite teams, the account, the profile, the photo, fan issues.</summary>
+    [Collection("Phone")]
+    public class ProfileJobsTests
+    {
+        private readonly ServerFixture server;
+
+        public ProfileJobsTests(ServerFixture server) { this.server = server; }
+
+        [Fact]
+        public void FavouriteTeams_AddedFromTheSearch_ShowOnTheAccount_AndAreRemovedAfterAsking()
+        {
+            var user = server.NewUserName();
+            using var phone = server.NewPhone(out _);
+            phone.CreateAccount(user);
+            phone.Do("tab 3");
+            phone.Do("tap Icon_24_Add_White");
+            Assert.Contains("Toronto Raptors", phone.Do("type Search = toronto"));
+            phone.Do("tap Toronto Raptors");
+            Assert.Contains("Toronto Raptors", phone.Do("back"));
+
+            Assert.Contains("Raptors", phone.Do("tab 4"));
+            phone.Do("tab 3");
+            Assert.Contains("Remove?", phone.Do("tap Toronto Raptors"));
+            Assert.DoesNotContain("Toronto Raptors", phone.Do("tap Remove"));
+            Assert.Empty(server.Store.UserNamed(user).FavouriteTeams);
+        }
+
+        [Fact]
+        public void EditProfile_SavesOnTheServer_AndTheAccountShowsIt()
+        {
+            var user = server.NewUserName();
+            using var phone = server.NewPhone(out _);
+            phone.CreateAccount(user);
+            phone.Do("tab 4");
+            phone.Do("tap Icon_24_Edit");
+            phone.Do("type Current City = Oslo");
+            phone.Do("pick Country = Norway");
+            phone.Do("type Birthdate = 1990-01-01");
+            phone.Do("type Summary = Season ticket holder");
+
+            Assert.Contains("Your changes have been saved sucessfully.", phone.Do("tap Save"));
+            var account = phone.Do("tap Back");
+
+            Assert.Contains("Oslo", account);
+            Assert.Contains("Norway", account);
+            Assert.Contains("Season ticket holder", account);
+            Assert.Equal("NO", server.Store.UserNamed(user).CountryCode);
+        }
+
+        [Fact]
+        public void EditProfile_WithAnotherUsersEmail_SaysSo()
+        {
+            var taken = server.NewUserName();
+            using (var other = server.NewPhone(out _))
+            {
+                other.CreateAccount(taken);
+            }
+            using var phone = server.NewPhone(out _);
+            phone.CreateAccount(server.NewUserName());
+            phone.Do("tab 4");
+            phone.Do("tap Icon_24_Edit");
+            phone.Do("type Email = " + taken);
+
+            Assert.Contains("An account is already associated with this email address", phone.Do("tap Save"));
+        }
+
+        [Fact]
+        public void ChangePhoto_UploadsThePickedPicture_AndTheAccountShowsIt()
+        {
+            var user = server.NewUserName();
+            using var phone = server.NewPhone(out _);
+            phone.CreateAccount(user);
+            phone.Do("tab 4");
+            phone.Do("tap Icon_24_Edit");
+            phone.Do("tap Avatar");
+            phone.Do("picture " + server.Picture);
+            phone.Do("tap PICK PHOTO");
+            Assert.Contains("(image photo)", phone.Do("tap USE THIS PHOTO"));
+
+            phone.Do("tap Save");
+
+            var avatar = server.Store.UserNamed(user).AvatarUrl;
+            Assert.StartsWith(server.Address + "api/v1/Media/Files/", avatar);
+            Assert.Contains(avatar, phone.Do("tap Back"));
+        }
+
+        [Fact]
+        public void FanIssues_EachTapIsSaved_AndTheProfileSaveKeepsThem()
+        {
+            var user = server.NewUserName();
+            using var phone = server.NewPhone(out _);
+            phone.CreateAccount(user);
+            phone.Do("tab 4");
+            phone.Do("tap Icon_24_Edit");
+            Assert.Contains("Ticket prices", phone.Do("tap Select your issues"));
+            phone.Do("tap Ticket prices");
+            phone.Do("tap Refereeing");
+            phone.Do("tap Ticket prices");
+            Assert.Equal(new[] { "REFEREES" }, server.Store.UserNamed(user).Issues);
+
+            phone.Do("back");
+            Assert.Contains("Your changes have been saved sucessfully.", phone.Do("tap Save"));
+            Assert.Equal(new[] { "REFEREES" }, server.Store.UserNamed(user).Issues);
+        }
+    }
+}
