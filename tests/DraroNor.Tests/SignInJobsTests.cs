@@ -100,5 +100,21 @@ namespace DraroNor.Tests
             using var again = PhoneSession.Start(server.Address, data);
             Assert.Contains("Create Account", again.Screen);
         }
+
+        [Fact]
+        public void AnErrorTheAppCatches_IsPostedToTheServersLog()
+        {
+            var user = server.NewUserName();
+            using var phone = server.NewPhone(out _);
+            phone.CreateAccount(user);
+            server.Store.EndSessionsOf(user);
+
+            Assert.Contains("An error occurred while retrieving your recent activity.", phone.Do("tab 1"));
+
+            lock (server.Store)
+            {
+                Assert.Contains(server.Store.Exceptions, e => e.Source == "DraroNor.App" && e.StackTrace.Contains("RecentActivityPage"));
+            }
+        }
     }
 }
