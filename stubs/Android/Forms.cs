@@ -38,6 +38,9 @@ namespace Xamarin.Forms
         public static void Init(Context activity, Bundle bundle)
         {
             Context = activity;
+            // The app's home is its private storage, as on Android, with its documents folder in it.
+            Environment.SetEnvironmentVariable("HOME", global::Android.Content.Context.DataDirectory);
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments, Environment.SpecialFolderOption.DoNotVerify));
             LoadReferences(activity.GetType().Assembly, new HashSet<string>());
             Device.PlatformServices = new AndroidPlatformServices();
             Device.SetIdiom(TargetIdiom.Phone);
@@ -178,12 +181,16 @@ namespace Xamarin.Forms.Platform.Android
         public void SetElement(TElement element)
         {
             var old = Element;
+            if (old != null) old.PropertyChanged -= OnElementPropertyChanged;
             Element = element;
             Platform.SetRenderer(element, this);
+            element.PropertyChanged += OnElementPropertyChanged;
             OnElementChanged(new ElementChangedEventArgs<TElement>(old, element));
         }
 
         protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e) { }
+
+        protected virtual void OnElementPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e) { }
     }
 
     public abstract class ViewRenderer<TView, TNativeView> : VisualElementRenderer<TView>

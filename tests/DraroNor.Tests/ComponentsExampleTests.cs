@@ -1,0 +1,104 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using Xunit;
+
+namespace DraroNor.Tests
+{
+    /// <summary>The component libraries' parts, as examples/Components uses them on the Android platform stand-in.</summary>
+    public class ComponentsExampleTests
+    {
+        private static readonly Lazy<string[]> Output = new Lazy<string[]>(() =>
+        {
+            var dir = new DirectoryInfo(AppContext.BaseDirectory);
+            while (!File.Exists(Path.Combine(dir.FullName, "DraroNor.sln")))
+            {
+                dir = dir.Parent;
+            }
+            var configuration = new DirectoryInfo(AppContext.BaseDirectory).Parent.Name;
+            var example = Process.Start(new ProcessStartInfo("dotnet", $"\"{Path.Combine(dir.FullName, "examples", "Components", "bin", configuration, "net10.0", "Components.dll")}\"")
+            {
+                RedirectStandardOutput = true,
+                UseShellExecute = false
+            });
+            var lines = example.StandardOutput.ReadToEnd().Split('\n');
+            example.WaitForExit();
+            Assert.Equal(0, example.ExitCode);
+            return lines;
+        });
+
+        private static string Said(string part) => string.Join("\n", Output.Value.Where(l => l.StartsWith(part + ": ")));
+
+        [Fact]
+        public void AccordianView_OpensAndCloses_AndKeepsItsStateInTheAppProperties()
+        {
+            Assert.Equal("AccordianView: starts closed: shown False, button +\n"
+                + "AccordianView: opened: shown True, button -, stored True\n"
+                + "AccordianView: title tapped: shown False, stored False", Said("AccordianView"));
+        }
+
+        [Fact]
+        public void GestureContentView_TapAndReleaseClick_AndThePointerSetsItsState()
+        {
+            Assert.Equal("GestureContentView: tap and release clicked 2 times; states Hover, Down, Default", Said("GestureContentView"));
+        }
+
+        [Fact]
+        public void ToolBarView_HoldsItsItems_AndItsExpandButtonCollapsesIt()
+        {
+            Assert.Equal("ToolBarView: 1 item, 1 secondary, aligned Right, expanded True, Save tapped 1 time", Said("ToolBarView"));
+            Assert.Equal("ToolBarExpandButton: collapsed the bar: expanded False", Said("ToolBarExpandButton"));
+        }
+
+        [Fact]
+        public void SmartLabel_CountsWords_AndTurnsPointsIntoFontSize()
+        {
+            Assert.Equal("SmartLabel: 3 words at font size 20", Said("SmartLabel"));
+        }
+
+        [Fact]
+        public void Line_KeepsItsHeightAsItsMinimum()
+        {
+            Assert.StartsWith("Line: height 2, minimum 2, colour [Color: A=1, R=1, G=0, B=0", Said("Line"));
+        }
+
+        [Fact]
+        public void EllipseView_IsDrawnNatively_InItsColourAndSizeInPixels()
+        {
+            Assert.Equal("EllipseView: drawn oval 0,0,80,60 argb(127,255,0,0)", Said("EllipseView"));
+        }
+
+        [Fact]
+        public void ViewExtensions_ColorToEndsAtItsTarget_CancelStopsIt_AndXamlMakesRgbaColours()
+        {
+            Assert.StartsWith("ViewExtensions: ColorTo ended at [Color: A=1, R=1, G=1, B=1,", Said("ViewExtensions"));
+            Assert.EndsWith("cancelled True", Said("ViewExtensions"));
+            Assert.StartsWith("RgbaColorExtension: XAML colour [Color: A=1, R=0, G=0.5, B=1,", Said("RgbaColorExtension"));
+        }
+
+        [Fact]
+        public void FileHelper_WritesReadsListsAndDeletesInTheDocumentsFolder()
+        {
+            Assert.Equal("FileHelper: read \"kick-off at 7\", listed note.txt, exists after delete False", Said("FileHelper"));
+        }
+
+        [Fact]
+        public void NavigationController_SkipsAPageLikeTheCurrentOne_AndGoesBack()
+        {
+            Assert.Equal("NavigationController: a page like the current one stays at 1, another pushed to 2, back to 1", Said("NavigationController"));
+        }
+
+        [Fact]
+        public void PointerRenderers_RunTheirRecognizersCommands_OnATouch()
+        {
+            Assert.Equal("Pointer renderers: ran down up over", Said("Pointer renderers"));
+        }
+
+        [Fact]
+        public void FormsToNativeAndroid_LaysOutTheViewsNativeView()
+        {
+            Assert.Equal("FormsToNativeAndroid: native view BoxViewRenderer at 0,0,50,20 sized 50x20", Said("FormsToNativeAndroid"));
+        }
+    }
+}
