@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.IO;
 using System.Linq;
 using Xunit;
 
@@ -11,13 +10,7 @@ namespace DraroNor.Tests
     {
         private static readonly Lazy<string[]> Output = new Lazy<string[]>(() =>
         {
-            var dir = new DirectoryInfo(AppContext.BaseDirectory);
-            while (!File.Exists(Path.Combine(dir.FullName, "DraroNor.sln")))
-            {
-                dir = dir.Parent;
-            }
-            var configuration = new DirectoryInfo(AppContext.BaseDirectory).Parent.Name;
-            var example = Process.Start(new ProcessStartInfo("dotnet", $"\"{Path.Combine(dir.FullName, "examples", "Components", "bin", configuration, "net10.0", "Components.dll")}\"")
+            var example = Process.Start(new ProcessStartInfo("dotnet", $"\"{Phone.PhoneSession.BuiltProgram("examples/Components", "Components.dll")}\"")
             {
                 RedirectStandardOutput = true,
                 UseShellExecute = false

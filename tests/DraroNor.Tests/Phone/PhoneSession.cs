@@ -71,15 +71,18 @@ namespace DraroNor.Tests.Phone
             return text.ToString();
         }
 
-        private static string DevicePath()
+        private static string DevicePath() => BuiltProgram("stubs/Device", "Device.dll");
+
+        /// <summary>A program of this repository, as the tests' own configuration built it.</summary>
+        public static string BuiltProgram(string folder, string file)
         {
             var dir = new DirectoryInfo(AppContext.BaseDirectory);
             while (!File.Exists(Path.Combine(dir.FullName, "DraroNor.sln")))
             {
                 dir = dir.Parent;
             }
-            var configuration = AppContext.BaseDirectory.Contains($"{Path.DirectorySeparatorChar}Release{Path.DirectorySeparatorChar}") ? "Release" : "Debug";
-            return Path.Combine(dir.FullName, "stubs", "Device", "bin", configuration, "net10.0", "Device.dll");
+            var configuration = new DirectoryInfo(AppContext.BaseDirectory).Parent.Name;
+            return Path.Combine(dir.FullName, folder, "bin", configuration, "net10.0", file);
         }
     }
 }
