@@ -50,7 +50,7 @@ namespace DraroNor.Device
                 AnswerDialog(target);
                 return;
             }
-            var (view, _) = Find(target, (v, line) => line != null);
+            var (view, _) = Find(target);
             switch (view)
             {
                 case Button button:
@@ -291,12 +291,12 @@ namespace DraroNor.Device
         };
 
         // The text that a user names: "Login", or "Delete#2" for the second one shown.
-        private (Element, string) Find(string target, Func<Element, string, bool> usable)
+        private (Element, string) Find(string target)
         {
             var nth = 1;
             var hash = target.LastIndexOf('#');
             if (hash > 0 && int.TryParse(target.Substring(hash + 1), out nth)) target = target.Substring(0, hash);
-            var shownViews = Views(Visible(new StringBuilder())).Where(v => usable(v.Item1, v.Item2)).ToList();
+            var shownViews = Views(Visible(new StringBuilder())).Where(v => v.Item2 != null).ToList();
             string Bare(string line) => line?.Trim('[', ']', '<', '>', '{', '}', '(', ')', '-', ' ').Replace("image ", "");
             var matches = shownViews.Where(v => Same(Bare(v.Item2), target)).ToList();
             if (matches.Count == 0) matches = shownViews.Where(v => v.Item2?.Contains(target, StringComparison.OrdinalIgnoreCase) == true).ToList();

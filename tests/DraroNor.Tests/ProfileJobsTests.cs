@@ -12,6 +12,17 @@ namespace DraroNor.Tests
 
         public ProfileJobsTests(ServerFixture server) { this.server = server; }
 
+        /// <summary>A new user's phone on the Account tab's edit page.</summary>
+        private PhoneSession EditingTheProfile(out string user)
+        {
+            user = server.NewUserName();
+            var phone = server.NewPhone(out _);
+            phone.CreateAccount(user);
+            phone.Do("tab 4");
+            phone.Do("tap Icon_24_Edit");
+            return phone;
+        }
+
         [Fact]
         public void FavouriteTeams_AddedFromTheSearch_ShowOnTheAccount_AndAreRemovedAfterAsking()
         {
@@ -34,11 +45,7 @@ namespace DraroNor.Tests
         [Fact]
         public void EditProfile_SavesOnTheServer_AndTheAccountShowsIt()
         {
-            var user = server.NewUserName();
-            using var phone = server.NewPhone(out _);
-            phone.CreateAccount(user);
-            phone.Do("tab 4");
-            phone.Do("tap Icon_24_Edit");
+            using var phone = EditingTheProfile(out var user);
             phone.Do("type Current City = Oslo");
             phone.Do("pick Country = Norway");
             phone.Do("type Birthdate = 1990-01-01");
@@ -61,10 +68,7 @@ namespace DraroNor.Tests
             {
                 other.CreateAccount(taken);
             }
-            using var phone = server.NewPhone(out _);
-            phone.CreateAccount(server.NewUserName());
-            phone.Do("tab 4");
-            phone.Do("tap Icon_24_Edit");
+            using var phone = EditingTheProfile(out _);
             phone.Do("type Email = " + taken);
 
             Assert.Contains("An account is already associated with this email address", phone.Do("tap Save"));
@@ -73,11 +77,7 @@ namespace DraroNor.Tests
         [Fact]
         public void ChangePhoto_UploadsThePickedPicture_AndTheAccountShowsIt()
         {
-            var user = server.NewUserName();
-            using var phone = server.NewPhone(out _);
-            phone.CreateAccount(user);
-            phone.Do("tab 4");
-            phone.Do("tap Icon_24_Edit");
+            using var phone = EditingTheProfile(out var user);
             phone.Do("tap Avatar");
             phone.Do("picture " + server.Picture);
             phone.Do("tap PICK PHOTO");
@@ -93,11 +93,7 @@ namespace DraroNor.Tests
         [Fact]
         public void FanIssues_EachTapIsSaved_AndTheProfileSaveKeepsThem()
         {
-            var user = server.NewUserName();
-            using var phone = server.NewPhone(out _);
-            phone.CreateAccount(user);
-            phone.Do("tab 4");
-            phone.Do("tap Icon_24_Edit");
+            using var phone = EditingTheProfile(out var user);
             Assert.Contains("Ticket prices", phone.Do("tap Select your issues"));
             phone.Do("tap Ticket prices");
             phone.Do("tap Refereeing");
