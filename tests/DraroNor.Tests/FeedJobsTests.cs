@@ -85,7 +85,7 @@ namespace DraroNor.Tests
         }
 
         [Fact]
-        public void Delete_AsksFirst_CancelKeepsThePost_DeleteRemovesIt()
+        public void Delete_AsksFirst_CancelKeepsThePost_DeleteRemovesIt_HereAndInRecentActivity()
         {
             using var phone = FanWithAFavourite(out _);
             phone.Post("Delete me");
@@ -98,6 +98,12 @@ namespace DraroNor.Tests
             Assert.Contains("Deleted Successfully", screen);
             Assert.DoesNotContain("Delete me", screen);
             Assert.DoesNotContain(server.Store.Posts, p => p.Content == "Delete me");
+
+            phone.Post("Delete me too");
+            phone.Do("tab 1");
+            phone.Do("tap Icon_24_Cancel");
+            Assert.Contains("Post Deleted Successfully", phone.Do("tap Delete"));
+            Assert.DoesNotContain(server.Store.Posts, p => p.Content == "Delete me too");
         }
 
         [Fact]
