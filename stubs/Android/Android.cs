@@ -80,10 +80,7 @@ namespace Android.OS
 
         internal bool Enqueue(Action action)
         {
-            if (queue.IsAddingCompleted)
-            {
-                return false;
-            }
+            // Once Quit has been called, Add refuses the work.
             try
             {
                 queue.Add(action);

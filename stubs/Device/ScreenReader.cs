@@ -57,10 +57,6 @@ namespace DraroNor.Device
                     if (!button.IsEnabled) throw new PhoneException($"\"{target}\" is disabled.");
                     button.SendClicked();
                     return;
-                case Cell cell:
-                    var list = (ListView)cell.Parent;
-                    list.NotifyRowTapped(list.TemplatedItems.IndexOf(cell), cell);
-                    return;
             }
             // A touch reaches the first view under the finger that listens for taps: the view itself,
             // one of its parents, or a view laid over it later in its parent's children.

@@ -260,11 +260,9 @@ namespace DraroNor.Server
             }
             string Meta(string name) => WebUtility.HtmlDecode(Regex.Match(html,
                 $"<meta[^>]+(?:property|name)=[\"']{name}[\"'][^>]+content=[\"']([^\"']*)[\"']", RegexOptions.IgnoreCase).Groups[1].Value);
-            var title = Meta("og:title");
-            if (title == "")
-            {
-                title = WebUtility.HtmlDecode(Regex.Match(html, "<title>(.*?)</title>", RegexOptions.IgnoreCase | RegexOptions.Singleline).Groups[1].Value.Trim());
-            }
+            var graphTitle = Meta("og:title");
+            var title = graphTitle != "" ? graphTitle
+                : WebUtility.HtmlDecode(Regex.Match(html, "<title>(.*?)</title>", RegexOptions.IgnoreCase | RegexOptions.Singleline).Groups[1].Value.Trim());
             var description = Meta("og:description");
             var image = Meta("og:image");
             return Results.Json(new ScrapedContent
@@ -274,7 +272,7 @@ namespace DraroNor.Server
                 Description = description == "" ? Meta("description") : description,
                 URL = Meta("og:url") is var url && url != "" ? url : address,
                 ImageURL = image == "" ? "" : new Uri(new Uri(address), image).AbsoluteUri,
-                UsedObjectGraph = Meta("og:title") != ""
+                UsedObjectGraph = graphTitle != ""
             });
         }
 

@@ -75,9 +75,12 @@ namespace DraroNor.Server
             app.MapGet("/connect/endsession", (HttpRequest r) => EndSession(r.Query["id_token_hint"]));
         }
 
+        private bool IsKnownClient(string clientId, string redirectUri) =>
+            store.Seed.Clients.Any(c => c.ClientId == clientId && c.RedirectUri == redirectUri);
+
         private IResult Form(string clientId, string redirectUri, string state, bool newAccount, string error)
         {
-            if (!store.Seed.Clients.Any(c => c.ClientId == clientId && c.RedirectUri == redirectUri))
+            if (!IsKnownClient(clientId, redirectUri))
             {
                 return Results.BadRequest("Unknown client or redirect address.");
             }
@@ -128,7 +131,7 @@ namespace DraroNor.Server
                 {
                     return Form(clientId, redirectUri, state, false, "Invalid user name or password.");
                 }
-                if (!store.Seed.Clients.Any(c => c.ClientId == clientId && c.RedirectUri == redirectUri))
+                if (!IsKnownClient(clientId, redirectUri))
                 {
                     return Results.BadRequest("Unknown client or redirect address.");
                 }

@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using DraroNor.Server;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
@@ -21,12 +19,8 @@ namespace DraroNor.Tests.Phone
         public ServerFixture()
         {
             Folder = Path.Combine(Path.GetTempPath(), "draronor-tests-" + Guid.NewGuid().ToString("N"));
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            Address = $"http://127.0.0.1:{port}/";
-            app = Program.Start(new[] { "--urls", Address.TrimEnd('/'), "--data", Path.Combine(Folder, "server") });
+            app = Program.Start(new[] { "--urls", "http://127.0.0.1:0", "--data", Path.Combine(Folder, "server") });
+            Address = app.Urls.First() + "/";
             Store = app.Services.GetRequiredService<Store>();
 
             // A web page on 127.0.0.1 for the link previews, and a picture file on the phone's side.
