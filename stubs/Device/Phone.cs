@@ -130,7 +130,7 @@ namespace DraroNor.Device
                     OnMain(Pause);
                     break;
                 case "resume":
-                    OnMain(() => { system.CallActivityOnStart(launcher); system.CallActivityOnResume(launcher); });
+                    OnMain(() => { system.CallActivityOnStart(launcher); system.CallActivityOnResume(launcher); reader.Resume(); });
                     break;
                 case "quit":
                     OnMain(Pause);
@@ -179,8 +179,10 @@ namespace DraroNor.Device
             return last;
         }
 
+        // The page in view disappears before the app sleeps, so what it writes then is saved.
         private void Pause()
         {
+            reader.Pause();
             system.CallActivityOnPause(launcher);
             system.CallActivityOnStop(launcher);
         }

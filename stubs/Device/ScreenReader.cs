@@ -17,6 +17,8 @@ namespace DraroNor.Device
     {
         private static readonly Rectangle Display = new Rectangle(0, 0, 360, 640);
         private Page shown;
+        private TabbedPage shownTabs;
+        private bool paused;
 
         /// <summary>An open alert (AlertArguments) or action sheet (ActionSheetArguments).</summary>
         public object Dialog { get; set; }
@@ -41,6 +43,21 @@ namespace DraroNor.Device
                     break;
             }
             return text.ToString();
+        }
+
+        /// <summary>The activity pauses: the page in view gets Disappearing, as Android's Forms platform sends by default.</summary>
+        public void Pause()
+        {
+            shown?.SendDisappearing();
+            shown = null;
+            paused = true;
+        }
+
+        /// <summary>The activity resumes: the page in view gets Appearing again.</summary>
+        public void Resume()
+        {
+            paused = false;
+            Visible(new StringBuilder());
         }
 
         public void Tap(string target)
@@ -178,16 +195,19 @@ namespace DraroNor.Device
         }
 
         // The page a user sees: the top modal page, else the main page, down through tabs and
-        // navigation to the current page, which gets Appearing when it comes into view.
+        // navigation to the current page, which gets Appearing when it comes into view (not while
+        // the activity is paused).
         private Page Visible(StringBuilder text)
         {
             var app = Application.Current;
             var page = app?.MainPage?.Navigation.ModalStack.LastOrDefault() ?? app?.MainPage
                 ?? throw new PhoneException("The app shows no page.");
+            TabbedPage tabbed = null;
             while (true)
             {
                 if (page is TabbedPage tabs)
                 {
+                    tabbed = tabs;
                     text.AppendLine("Tabs: " + string.Join(" | ", tabs.Children.Select(p => p == tabs.CurrentPage ? $"*{TabName(p)}*" : TabName(p))));
                     page = tabs.CurrentPage;
                 }
@@ -201,11 +221,19 @@ namespace DraroNor.Device
                 }
             }
             page.IsPlatformEnabled = true;
-            if (page != shown)
+            if (page != shown && !paused)
             {
                 shown?.SendDisappearing();
                 shown = page;
                 page.SendAppearing();
+                if (tabbed != null && tabbed != shownTabs)
+                {
+                    // Android's AppCompat tabbed page shows its current child twice when it is first
+                    // shown: Appearing, Disappearing, Appearing.
+                    shownTabs = tabbed;
+                    page.SendDisappearing();
+                    page.SendAppearing();
+                }
             }
             if (page.Bounds != Display) page.Layout(Display); else page.ForceLayout();
             text.AppendLine($"== {(string.IsNullOrEmpty(page.Title) ? page.GetType().Name : page.Title)} ==");

@@ -27,7 +27,8 @@ namespace DraroNor.Server
         {
             var header = request.Headers.Authorization.ToString();
             var token = header.StartsWith("Bearer ") ? header.Substring(7) : null;
-            var session = store.Sessions.FirstOrDefault(s => token != null && s.AccessToken == token && s.AccessTokenExpires > DateTime.UtcNow);
+            var session = store.Sessions.FirstOrDefault(s => token != null && ((s.AccessToken == token && s.AccessTokenExpires > DateTime.UtcNow)
+                || (s.PreviousAccessToken == token && s.PreviousAccessTokenExpires > DateTime.UtcNow)));
             return session == null ? null : store.Users.FirstOrDefault(u => u.SSID == session.SSID);
         }
 
@@ -170,7 +171,7 @@ namespace DraroNor.Server
             {
                 post.ItemID = Program.NewId();
                 post.PostedBySSID = Caller(store, r).SSID;
-                post.TypeID = post.TypeID > 0 ? post.TypeID : (short)1;
+                post.TypeID = post.TypeID > 0 ? post.TypeID : Post.Normal;
                 post.CreationDate = DateTime.UtcNow;
                 post.Reactions = new List<Reaction>();
                 post.ImageUrls ??= new List<string>();

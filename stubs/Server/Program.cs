@@ -184,6 +184,8 @@ namespace DraroNor.Server
                     default:
                         return Results.Json(new { error = "unsupported_grant_type" }, statusCode: 400);
                 }
+                session.PreviousAccessToken = session.AccessToken;
+                session.PreviousAccessTokenExpires = session.AccessTokenExpires;
                 session.AccessToken = Program.NewId();
                 session.RefreshToken = Program.NewId();
                 session.AccessTokenExpires = DateTime.UtcNow.AddHours(1);

@@ -132,6 +132,9 @@ namespace DraroNor.Server
 
     public class Post
     {
+        /// <summary>The app's FeedItemTypeEnum.Normal: a post with its Like/Dislike tray.</summary>
+        public const short Normal = 2;
+
         public string ItemID { get; set; }
         public string PostedBySSID { get; set; }
         public short TypeID { get; set; }
@@ -151,6 +154,9 @@ namespace DraroNor.Server
         public string RefreshToken { get; set; }
         public string AccessToken { get; set; }
         public DateTime AccessTokenExpires { get; set; }
+        /// <summary>The access token before the last refresh: a refresh does not revoke it, it still runs to its expiry.</summary>
+        public string PreviousAccessToken { get; set; }
+        public DateTime PreviousAccessTokenExpires { get; set; }
     }
 
     public class AuthorizationCode

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using DraroNor.Server;
 using DraroNor.Tests.Phone;
@@ -28,13 +29,7 @@ namespace DraroNor.Tests
         {
             using var phone = FanWithAFavourite(out var user);
             var ssid = server.Store.UserNamed(user).SSID;
-            lock (server.Store)
-            {
-                for (var i = 1; i <= 35; i++)
-                {
-                    server.Store.Posts.Add(new Post { ItemID = "page-" + user + i, PostedBySSID = ssid, TypeID = 1, Content = "Post number " + i, CreationDate = DateTime.UtcNow.AddMinutes(i - 100) });
-                }
-            }
+            AddPosts(ssid, 35);
             phone.Do("tab 1");
             var first = phone.Do("tab 0");
             Assert.Contains("Post number 35", first);
@@ -44,7 +39,7 @@ namespace DraroNor.Tests
 
             lock (server.Store)
             {
-                server.Store.Posts.Add(new Post { ItemID = "new-" + user, PostedBySSID = ssid, TypeID = 1, Content = "Fresh news", CreationDate = DateTime.UtcNow });
+                server.Store.Posts.Add(new Post { ItemID = "new-" + user, PostedBySSID = ssid, TypeID = Post.Normal, Content = "Fresh news", CreationDate = DateTime.UtcNow });
             }
             Assert.Contains("Fresh news", phone.SwipeUntil("down", "Fresh news"));
         }
@@ -165,7 +160,7 @@ namespace DraroNor.Tests
         }
 
         [Fact]
-        public void RecentActivity_ShowsMyPostsNewestFirst()
+        public void RecentActivity_ShowsMyPostsNewestFirst_AsStatusLinesWithoutReactions()
         {
             using var phone = FanWithAFavourite(out _);
             phone.Post("Older post");
@@ -175,7 +170,57 @@ namespace DraroNor.Tests
 
             Assert.True(screen.IndexOf("Newer post") < screen.IndexOf("Older post"), screen);
             Assert.True(screen.IndexOf("Newer post") >= 0, screen);
+            Assert.Contains("Icon_24_Cancel", screen);
+            Assert.DoesNotContain("Like", screen);
         }
+
+        [Fact]
+        public void RecentActivity_ASecondVisit_StartsAgainAtTheNewestPosts()
+        {
+            using var phone = FanWithAFavourite(out var user);
+            AddPosts(server.Store.UserNamed(user).SSID, 25);
+            Assert.Contains("Post number 25\n", phone.Do("tab 1"));
+            phone.Do("tab 0");
+
+            Assert.Contains("Post number 25\n", phone.Do("tab 1"));
+        }
+
+        [Fact]
+        public void Feed_AfterARestart_ShowsATeammatesPostsNewestFirst_WithoutASwipe()
+        {
+            var user = server.NewUserName();
+            using var phone = server.NewPhone(out var data);
+            phone.CreateAccount(user);
+            phone.AddFavouritePlayer("connor", "Connor Miller");
+            var mate = new User { SSID = "mate-of-" + user, FirstName = "Tom", LastName = "Ray" };
+            lock (server.Store)
+            {
+                server.Store.Users.Add(mate);
+                server.Store.TeamMates.Add(new TeamMateLink { FromSSID = mate.SSID, ToSSID = server.Store.UserNamed(user).SSID, Accepted = true });
+            }
+            AddPosts(mate.SSID, 20);
+            phone.Quit();
+
+            using var again = PhoneSession.Start(server.Address, data);
+            var newestFirst = Enumerable.Range(1, 20).Reverse().Select(i => "Post number " + i).ToList();
+            Assert.Equal(newestFirst.Take(15), Posts(again.Screen));
+            Assert.Equal(newestFirst, Posts(again.SwipeUntil("up", "Post number 1\n")));
+            again.Do("tab 1");
+            Assert.Equal(newestFirst, Posts(again.Do("tab 0")));
+        }
+
+        private void AddPosts(string ssid, int count)
+        {
+            lock (server.Store)
+            {
+                for (var i = 1; i <= count; i++)
+                {
+                    server.Store.Posts.Add(new Post { ItemID = ssid + "-" + i, PostedBySSID = ssid, TypeID = Post.Normal, Content = "Post number " + i, CreationDate = DateTime.UtcNow.AddMinutes(i - 100) });
+                }
+            }
+        }
+
+        private static IEnumerable<string> Posts(string screen) => screen.Split('\n').Where(l => l.StartsWith("Post number "));
 
         [Fact]
         public void FavouritePlayers_AddedFromSearch_ListedAndRemoved()

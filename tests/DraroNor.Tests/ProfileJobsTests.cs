@@ -43,6 +43,27 @@ namespace DraroNor.Tests
         }
 
         [Fact]
+        public void FavouriteTeam_RemovedJustBeforeClosingTheApp_StaysRemovedAfterTheNextStart()
+        {
+            var user = server.NewUserName();
+            using var phone = server.NewPhone(out var data);
+            phone.CreateAccount(user);
+            lock (server.Store)
+            {
+                server.Store.UserNamed(user).FavouriteTeams.Add(server.Store.Seed.Teams.First(t => t.Name == "Raptors"));
+            }
+            phone.Do("tab 3");
+            phone.Do("tab 4");
+            phone.Do("tab 3");
+            phone.Do("tap Toronto Raptors");
+            phone.Do("tap Remove");
+            phone.Quit();
+
+            using var again = PhoneSession.Start(server.Address, data);
+            Assert.DoesNotContain("Raptors", again.Do("tab 3"));
+        }
+
+        [Fact]
         public void EditProfile_SavesOnTheServer_AndTheAccountShowsIt()
         {
             using var phone = EditingTheProfile(out var user);

@@ -77,8 +77,11 @@ namespace DraroNor.Tests
             var user = server.NewUserName();
             using var phone = server.NewPhone(out _);
             phone.CreateAccount(user);
+            phone.Do("tab 1");
             phone.Do("sleep");
-            Assert.Contains("Tabs:", phone.Do("resume"));
+            var resumed = phone.Do("resume");
+            Assert.Contains("Tabs:", resumed);
+            Assert.DoesNotContain("An error occurred", resumed);
 
             phone.Do("sleep");
             server.Store.EndSessionsOf(user);

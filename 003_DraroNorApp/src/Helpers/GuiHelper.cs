@@ -48,9 +48,9 @@ namespace DraroNor.App.Helpers
 
     public enum FeedItemTypeEnum
     {
-        Normal = 1,
+        Status = 1,
+        Normal,
         Share,
-        System,
-        Status
+        System
     }
 }

@@ -44,6 +44,7 @@ namespace DraroNor.App.Views
 
             listResult.IsBusy = true;
             listResult.Clear();
+            _page = 0;
 
             // LoadData runs on a pool thread, so every control change inside it is posted back to
             // the main thread.
