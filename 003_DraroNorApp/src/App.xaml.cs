@@ -26,10 +26,9 @@ namespace DraroNor.App
                 (Current.Resources["Style_LabelTitleVertical"] as Style).Setters.Add(new Setter { Property = Label.FontSizeProperty, Value = 13 });
             }
 
-            // The constructor blocks until launch finishes, so a MainPage is assigned before the
-            // constructor returns; LaunchApp runs on a pool thread, so its own awaits do not need
-            // this thread.
-            Task.Run(() => LaunchApp()).Wait();
+            // Launch runs on this (the main) thread without blocking it: its awaits come back here,
+            // so the pages are built and MainPage is assigned on the main thread once it finishes.
+            LaunchApp();
         }
 
         private async Task LaunchApp()
@@ -48,9 +47,12 @@ namespace DraroNor.App
             }
             catch (Exception ex)
             {
-                // Logged only; if the exception comes before a page is assigned, the app is left
-                // with no MainPage.
+                // Logged; if the exception comes before a page is assigned, the login page is shown.
                 LogController.ExceptionAsync(ex.Source, ex.Message, ex.StackTrace);
+                if (MainPage == null)
+                {
+                    GoToLoginPage();
+                }
             }
         }
 

@@ -582,11 +582,11 @@ namespace DraroNor.App
 
         public DateTime? LastFeedRequestDateTime {
             get {
-                if(Application.Current.Properties.ContainsKey("LastFeedRequestDateTime"))
+                if(Application.Current.Properties.ContainsKey("LastFeedRequestDateTime") && Application.Current.Properties["LastFeedRequestDateTime"] != null)
                 {
-                    // Stored as a raw DateTime but read back by parsing its ToString text. The
-                    // parse depends on the current culture matching the one used when it was
-                    // written.
+                    // Stored as a raw DateTime (or null) but read back by parsing its ToString
+                    // text. The parse depends on the current culture matching the one used when it
+                    // was written.
                     return DateTime.Parse(Application.Current.Properties["LastFeedRequestDateTime"].ToString());
                 }
                 return null;
@@ -650,10 +650,8 @@ namespace DraroNor.App
             {
                 if (!string.IsNullOrEmpty(ssid))
                 {
-                    // The task is started but not awaited, so this method returns before the
-                    // request finishes and user is normally still null at the return below. The
-                    // assignment inside happens later on another thread, after the caller has
-                    // moved on.
+                    // The request runs on a pool thread and this method waits for it, so user is
+                    // set before the return below.
                     Task.Run(async () => {
                         var response = await AccountController.GetUserBySSIDAsync(ssid);
                         if (response != null && response.ResponseCode == Services.HttpHelperResponseEnum.Successful)
@@ -666,7 +664,7 @@ namespace DraroNor.App
                                 user = response.JsonResponseObject as AppUser;
                             }
                         }
-                    });
+                    }).Wait();
 
                 }
             }

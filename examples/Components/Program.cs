@@ -88,9 +88,20 @@ namespace Valsara.Components.Examples
             toolbar.Expand();
             Tap(((ContentView)toolbar.Items[0]).Content);
             Print("ToolBarView", $"{toolbar.Items.Count} item, {toolbar.SecondaryItems.Count} secondary, aligned {toolbar.ItemAlignment}, expanded {toolbar.IsExpanded}, Save tapped {saved} time");
+            await Task.Delay(400);
+            Print("ToolBarView", $"secondary menu opened to height {toolbar.Children[0].HeightRequest}");
             var expand = new ToolBarExpandButton(() => toolbar.Collapse());
             Tap(expand.Content);
             Print("ToolBarExpandButton", $"collapsed the bar: expanded {toolbar.IsExpanded}");
+
+            var advanced = new DemoAdvancedButton { Text = "Follow", IconSource = "follow.png", AlternateIconSource = "following.png" };
+            var icon = ((StackLayout)((AbsoluteLayout)advanced.Content).Children[0]).Children.OfType<Image>().Single();
+            advanced.Over();
+            Print("AdvancedButton", $"height request {advanced.HeightRequest}, icon {icon.WidthRequest}x{icon.HeightRequest}, on hover {((FileImageSource)icon.Source).File}");
+
+            var iconButton = new IconButton("Share", "share.png", show_label: false) { LabelText = "Share it" };
+            var caption = ((StackLayout)((AbsoluteLayout)iconButton.Content).Children[0]).Children.OfType<Label>().Single();
+            Print("IconButton", $"caption \"{iconButton.LabelText}\" shown {caption.IsVisible}, then with ShowLabel {(iconButton.ShowLabel = true) && caption.IsVisible}");
 
             var smart = new SmartLabel { Text = "Go team go", FontSizeInPoints = 9 };
             Print("SmartLabel", $"{smart.WordCount} words at font size {smart.FontSize}");
@@ -130,17 +141,30 @@ namespace Valsara.Components.Examples
             var pushed = NavigationController.NavigationStack.Count;
             NavigationController.Back();
             Print("NavigationController", $"a page like the current one stays at {same}, another pushed to {pushed}, back to {NavigationController.NavigationStack.Count}");
+            NavigationController.SetNavigationPage(new ContentPage());
+            NavigationController.Push(new MatchPage());
+            var fromEmpty = NavigationController.NavigationStack.Count;
+            NavigationController.UseCustomNavigationStack = true;
+            NavigationController.SetNavigationView(new ContentView());
+            NavigationController.Push(new NavigationPage(new ContentPage()));
+            NavigationController.PushAndClear(new MatchPage());
+            var cleared = NavigationController.CustomNavigationStack.Count;
+            NavigationController.PushModal(new ContentPage());
+            NavigationController.BackModal();
+            Print("NavigationController", $"an empty stack pushed to {fromEmpty}; custom: cleared to {cleared} {NavigationController.CustomNavigationStack[0].GetType().Name}, a modal closed to {NavigationController.CustomNavigationModalStack.Count}");
 
             var commands = "";
             var button = new Button { Text = "Vote", GestureRecognizers = { new PointerDownGestureRecognizer { Command = new Command(() => commands += "down ") } } };
+            button.Clicked += (s, e) => commands += "click ";
             var label = new Label { Text = "Score", GestureRecognizers = { new PointerUpGestureRecognizer { Command = new Command(() => commands += "up ") } } };
             var box = new BoxView { GestureRecognizers = { new PointerOverGestureRecognizer { Command = new Command(() => commands += "over") } } };
             Touch(button, MotionEventActions.Down);
+            Touch(button, MotionEventActions.Up);
             Touch(label, MotionEventActions.Up);
             Touch(box, MotionEventActions.HoverEnter);
             Print("Pointer renderers", "ran " + commands);
 
-            var native = FormsToNativeAndroid.ConvertFormsToNative(new BoxView { WidthRequest = 50, HeightRequest = 20 }.Rendered(), new Rectangle(0, 0, 50, 20));
+            var native = FormsToNativeAndroid.ConvertFormsToNative(new BoxView().Rendered(), new Rectangle(0, 0, 50, 20));
             Print("FormsToNativeAndroid", $"native view {native.GetType().Name} at {native.Left},{native.Top},{native.Right},{native.Bottom} sized {native.LayoutParameters.Width}x{native.LayoutParameters.Height}");
         }
 
@@ -150,8 +174,13 @@ namespace Valsara.Components.Examples
             return view;
         }
 
-        private static void Touch(VisualElement view, MotionEventActions action) =>
-            ((Android.Views.View)view.Rendered().GetRenderer()).DispatchTouchEvent(MotionEvent.Obtain(0, 0, action, 1, 1, 0));
+        // A finger's touch, or a mouse's hover (which Android sends as a hover event).
+        private static void Touch(VisualElement view, MotionEventActions action)
+        {
+            var native = (Android.Views.View)view.Rendered().GetRenderer();
+            var motion = MotionEvent.Obtain(0, 0, action, 1, 1, 0);
+            if (action == MotionEventActions.HoverEnter || action == MotionEventActions.HoverExit) native.DispatchHoverEvent(motion); else native.DispatchTouchEvent(motion);
+        }
 
         private static IVisualElementRenderer GetRenderer(this VisualElement view) => Platform.GetRenderer(view);
 
@@ -177,6 +206,12 @@ namespace Valsara.Components.Examples
 
     public class MatchPage : ContentPage
     {
+    }
+
+    /// <summary>An AdvancedButton whose pointer the example moves itself, as a pointer renderer would.</summary>
+    public class DemoAdvancedButton : AdvancedButton
+    {
+        public void Over() => OnOverGesture();
     }
 
     /// <summary>A GestureContentView whose pointer moves the example makes itself, as a pointer renderer would.</summary>

@@ -412,6 +412,20 @@ namespace Android.Views
 
         public event EventHandler<TouchEventArgs> Touch;
 
+        public class HoverEventArgs : EventArgs
+        {
+            public HoverEventArgs(bool handled, MotionEvent e)
+            {
+                Handled = handled;
+                Event = e;
+            }
+
+            public bool Handled { get; set; }
+            public MotionEvent Event { get; }
+        }
+
+        public event EventHandler<HoverEventArgs> Hover;
+
         public virtual Resources Resources => Resources.System;
         public virtual OverScrollMode OverScrollMode { get; set; }
         public virtual ViewGroup.LayoutParams LayoutParameters { get; set; }
@@ -436,6 +450,14 @@ namespace Android.Views
         }
 
         public virtual bool OnTouchEvent(MotionEvent e) => false;
+
+        /// <summary>A mouse or stylus over the view: the Hover listener gets it, not the Touch listener.</summary>
+        public virtual bool DispatchHoverEvent(MotionEvent e)
+        {
+            var args = new HoverEventArgs(true, e);
+            Hover?.Invoke(this, args);
+            return Hover != null && args.Handled;
+        }
 
         protected virtual void OnDraw(Canvas canvas) { }
 
@@ -496,8 +518,20 @@ namespace Android.Widget
         public TextView(Context context) : base(context) { }
     }
 
+    /// <summary>A button is clicked when a touch that it takes ends on it.</summary>
     public class Button : TextView
     {
         public Button(Context context) : base(context) { }
+
+        public event System.EventHandler Click;
+
+        public override bool OnTouchEvent(MotionEvent e)
+        {
+            if (e.ActionMasked == MotionEventActions.Up)
+            {
+                Click?.Invoke(this, System.EventArgs.Empty);
+            }
+            return true;
+        }
     }
 }

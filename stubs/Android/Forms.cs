@@ -203,6 +203,9 @@ namespace Xamarin.Forms.Platform.Android
         /// <summary>A touch reaches the native control first, as a ViewGroup hands it to its child.</summary>
         public override bool DispatchTouchEvent(global::Android.Views.MotionEvent e) =>
             (Control != null && Control.DispatchTouchEvent(e)) || base.DispatchTouchEvent(e);
+
+        public override bool DispatchHoverEvent(global::Android.Views.MotionEvent e) =>
+            (Control != null && Control.DispatchHoverEvent(e)) || base.DispatchHoverEvent(e);
     }
 
     public class BoxRenderer : VisualElementRenderer<BoxView>
@@ -216,6 +219,7 @@ namespace Xamarin.Forms.Platform.Android
             if (Control == null && e.NewElement != null)
             {
                 SetNativeControl(new global::Android.Widget.Button(Context));
+                Control.Click += (sender, args) => ((IButtonController)Element).SendClicked();
             }
             base.OnElementChanged(e);
         }

@@ -25,6 +25,10 @@ namespace DraroNor.Device
 
         public string Render()
         {
+            if (Application.Current?.MainPage == null)
+            {
+                return "(blank: the app shows no page yet)\n";
+            }
             var text = new StringBuilder();
             var page = Visible(text);
             foreach (var (_, line) in Views(page).Where(v => v.Item2 != null))

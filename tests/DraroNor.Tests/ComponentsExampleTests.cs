@@ -38,10 +38,23 @@ namespace DraroNor.Tests
         }
 
         [Fact]
-        public void ToolBarView_HoldsItsItems_AndItsExpandButtonCollapsesIt()
+        public void ToolBarView_HoldsItsItems_OpensItsSecondaryMenu_AndItsExpandButtonCollapsesIt()
         {
-            Assert.Equal("ToolBarView: 1 item, 1 secondary, aligned Right, expanded True, Save tapped 1 time", Said("ToolBarView"));
+            Assert.Equal("ToolBarView: 1 item, 1 secondary, aligned Right, expanded True, Save tapped 1 time\n"
+                + "ToolBarView: secondary menu opened to height 50", Said("ToolBarView"));
             Assert.Equal("ToolBarExpandButton: collapsed the bar: expanded False", Said("ToolBarExpandButton"));
+        }
+
+        [Fact]
+        public void AdvancedButton_SizesOnlyItsIcon_AndShowsTheAlternateIconOnHover()
+        {
+            Assert.Equal("AdvancedButton: height request -1, icon 24x24, on hover following.png", Said("AdvancedButton"));
+        }
+
+        [Fact]
+        public void IconButton_ShowsItsCaptionOnlyWithShowLabel()
+        {
+            Assert.Equal("IconButton: caption \"Share it\" shown False, then with ShowLabel True", Said("IconButton"));
         }
 
         [Fact]
@@ -77,15 +90,16 @@ namespace DraroNor.Tests
         }
 
         [Fact]
-        public void NavigationController_SkipsAPageLikeTheCurrentOne_AndGoesBack()
+        public void NavigationController_SkipsAPageLikeTheCurrentOne_GoesBack_AndKeepsACustomStack()
         {
-            Assert.Equal("NavigationController: a page like the current one stays at 1, another pushed to 2, back to 1", Said("NavigationController"));
+            Assert.Equal("NavigationController: a page like the current one stays at 1, another pushed to 2, back to 1\n"
+                + "NavigationController: an empty stack pushed to 1; custom: cleared to 1 MatchPage, a modal closed to 0", Said("NavigationController"));
         }
 
         [Fact]
-        public void PointerRenderers_RunTheirRecognizersCommands_OnATouch()
+        public void PointerRenderers_RunTheirRecognizersCommands_OnATouchOrHover_AndTheButtonStillClicks()
         {
-            Assert.Equal("Pointer renderers: ran down up over", Said("Pointer renderers"));
+            Assert.Equal("Pointer renderers: ran down click up over", Said("Pointer renderers"));
         }
 
         [Fact]

@@ -120,11 +120,14 @@ namespace DraroNor.Tests
         }
 
         [Fact]
-        public void Post_WithALink_ShowsTheServersPreviewCard()
+        public void Post_WithALink_ShowsTheServersPreviewCard_AndKeepsALinkThatHasNone()
         {
             using var phone = FanWithAFavourite(out var user);
             phone.Do("tap What would you like to share?");
-            Assert.Contains("Big trade tonight", phone.Do("type What = Look " + server.Article + " "));
+            var missing = server.Article.Replace("/article", "/missing");
+            Assert.Contains("Look " + missing + " ", phone.Do("type What = Look " + missing + " "));
+            var card = phone.Do("type What = Look " + missing + " " + server.Article + " ");
+            Assert.Single(card.Split('\n'), l => l == "Big trade tonight");
 
             Assert.Contains("Big trade tonight", phone.Do("tap Post"));
             var post = server.Store.Posts.Single(p => p.PostedBySSID == server.Store.UserNamed(user).SSID);
@@ -175,11 +178,12 @@ namespace DraroNor.Tests
         }
 
         [Fact]
-        public void RecentActivity_ASecondVisit_StartsAgainAtTheNewestPosts()
+        public void RecentActivity_PagesOnSwipeUp_AndASecondVisitStartsAgainAtTheNewestPosts()
         {
             using var phone = FanWithAFavourite(out var user);
             AddPosts(server.Store.UserNamed(user).SSID, 25);
             Assert.Contains("Post number 25\n", phone.Do("tab 1"));
+            Assert.Contains("Post number 25\n", phone.SwipeUntil("up", "Post number 1\n"));
             phone.Do("tab 0");
 
             Assert.Contains("Post number 25\n", phone.Do("tab 1"));
@@ -221,6 +225,24 @@ namespace DraroNor.Tests
         }
 
         private static IEnumerable<string> Posts(string screen) => screen.Split('\n').Where(l => l.StartsWith("Post number "));
+
+        [Fact]
+        public void FavouritePlayers_AddedElsewhere_AreListedPageAfterPage()
+        {
+            var user = server.NewUserName();
+            using var phone = server.NewPhone(out _);
+            phone.CreateAccount(user);
+            lock (server.Store)
+            {
+                server.Store.UserNamed(user).FavouritePlayers.AddRange(Enumerable.Range(1, 35)
+                    .Select(i => new Athlete { SSID = user + "-player-" + i, FullName = "Player " + i, FirstName = "Player", LastName = i.ToString() }));
+            }
+            Assert.Contains("Player 1\n", phone.Do("tap FAVORITE PLAYERS"));
+
+            var all = phone.SwipeUntil("up", "Player 35\n");
+            Assert.Contains("Player 35\n", all);
+            Assert.Contains("Player 1\n", all);
+        }
 
         [Fact]
         public void FavouritePlayers_AddedFromSearch_ListedAndRemoved()

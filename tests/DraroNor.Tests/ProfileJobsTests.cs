@@ -1,4 +1,5 @@
 using System.Linq;
+using DraroNor.Server;
 using DraroNor.Tests.Phone;
 using Xunit;
 
@@ -29,8 +30,15 @@ namespace DraroNor.Tests
             var user = server.NewUserName();
             using var phone = server.NewPhone(out _);
             phone.CreateAccount(user);
+            lock (server.Store)
+            {
+                server.Store.Seed.Teams.Add(new Team { Id = "ncaa-tamu", Name = "A&M Aggies", City = "Texas", Category = "NCAA" });
+            }
             phone.Do("tab 3");
             phone.Do("tap Icon_24_Add_White");
+            var aggies = phone.Do("type Search = a&m");
+            Assert.Contains("Texas A&M Aggies", aggies);
+            Assert.DoesNotContain("Toronto Raptors", aggies);
             Assert.Contains("Toronto Raptors", phone.Do("type Search = toronto"));
             phone.Do("tap Toronto Raptors");
             Assert.Contains("Toronto Raptors", phone.Do("back"));
@@ -40,6 +48,24 @@ namespace DraroNor.Tests
             Assert.Contains("Remove?", phone.Do("tap Toronto Raptors"));
             Assert.DoesNotContain("Toronto Raptors", phone.Do("tap Remove"));
             Assert.Empty(server.Store.UserNamed(user).FavouriteTeams);
+        }
+
+        [Fact]
+        public void FavouriteTeams_AddedElsewhere_AreListedPageAfterPage()
+        {
+            var user = server.NewUserName();
+            using var phone = server.NewPhone(out _);
+            phone.CreateAccount(user);
+            lock (server.Store)
+            {
+                server.Store.UserNamed(user).FavouriteTeams.AddRange(Enumerable.Range(1, 35)
+                    .Select(i => new Team { Id = user + "-club-" + i, City = "Town", Name = "Club " + i }));
+            }
+            Assert.Contains("Town Club 1\n", phone.Do("tab 3"));
+
+            var all = phone.SwipeUntil("up", "Town Club 35\n");
+            Assert.Contains("Town Club 35\n", all);
+            Assert.Contains("Town Club 1\n", all);
         }
 
         [Fact]
@@ -96,13 +122,15 @@ namespace DraroNor.Tests
         }
 
         [Fact]
-        public void ChangePhoto_UploadsThePickedPicture_AndTheAccountShowsIt()
+        public void ChangePhoto_UploadsThePickedPicture_AfterTheIssuesToo_AndTheAccountShowsIt()
         {
             using var phone = EditingTheProfile(out var user);
             phone.Do("tap Avatar");
             phone.Do("picture " + server.Picture);
             phone.Do("tap PICK PHOTO");
             Assert.Contains("(image photo)", phone.Do("tap USE THIS PHOTO"));
+            phone.Do("tap Select your issues");
+            Assert.Contains("(image photo)", phone.Do("back"));
 
             phone.Do("tap Save");
 

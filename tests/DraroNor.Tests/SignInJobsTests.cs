@@ -33,6 +33,8 @@ namespace DraroNor.Tests
                 first.CreateAccount(user);
             }
             using var phone = server.NewPhone(out _);
+            Assert.DoesNotContain("client_secret", phone.Do("tap Login"));
+            phone.Do("back");
 
             var refused = phone.SignIn(user, "Wrong1");
             Assert.Contains("Invalid user name or password.", refused);

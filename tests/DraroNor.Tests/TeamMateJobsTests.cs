@@ -1,4 +1,5 @@
 using System.Linq;
+using DraroNor.Server;
 using DraroNor.Tests.Phone;
 using Xunit;
 
@@ -15,7 +16,7 @@ namespace DraroNor.Tests
         [Fact]
         public void AddTeammate_FromTheSearch_ShowsTheRequestAsSentHereAndReceivedThere()
         {
-            string asked = server.NewUserName(), asking = server.NewUserName();
+            string asked = "ida+" + server.NewUserName(), asking = server.NewUserName();
             using var other = server.NewPhone(out _);
             other.CreateAccount(asked, "Ida", "Quill");
             using var phone = server.NewPhone(out _);
@@ -23,6 +24,7 @@ namespace DraroNor.Tests
 
             phone.Do("tap ADD TEAMMATES");
             Assert.Contains("Please enter your search criteria.", phone.Do("type Search = "));
+            Assert.Contains("Ida Quill", phone.Do("type Search = " + asked));
             phone.Do("type Search = quill");
             Assert.Contains("ADD TEAMMATE", phone.Do("tap Ida Quill"));
             var search = phone.Do("tap ADD TEAMMATE");
@@ -48,6 +50,31 @@ namespace DraroNor.Tests
             var again = phone.Do("tap Close");
 
             Assert.Equal(CountOf(first, "(image Avatar)"), CountOf(again, "(image Avatar)"));
+        }
+
+        [Fact]
+        public void Teammates_AreListedPageAfterPage_AndFromTheFirstOnTheNextVisit()
+        {
+            var user = server.NewUserName();
+            using var phone = server.NewPhone(out _);
+            phone.CreateAccount(user);
+            lock (server.Store)
+            {
+                var ssid = server.Store.UserNamed(user).SSID;
+                for (var i = 1; i <= 35; i++)
+                {
+                    var mate = new User { SSID = ssid + "-mate-" + i, FirstName = "Mate", LastName = i.ToString() };
+                    server.Store.Users.Add(mate);
+                    server.Store.TeamMates.Add(new TeamMateLink { FromSSID = mate.SSID, ToSSID = ssid, Accepted = true });
+                }
+            }
+            Assert.Contains("Mate 1\n", phone.Do("tab 2"));
+            phone.Do("tab 1");
+            Assert.Contains("Mate 1\n", phone.Do("tab 2"));
+
+            var all = phone.SwipeUntil("up", "Mate 35\n");
+            Assert.Contains("Mate 35\n", all);
+            Assert.Contains("Mate 1\n", all);
         }
 
         [Fact]

@@ -73,8 +73,8 @@ namespace DraroNor.App.Droid.Controls
                 float absA = Math.Abs(deltaX);
                 float absB = Math.Abs(deltaY);
 
-                // Horizontal movement wins only when strictly larger; equal deltas, including a
-                // zero-length tap, count as vertical.
+                // Horizontal movement wins only when strictly larger; equal deltas count as
+                // vertical, and a zero-length tap raises neither list event.
                 if(absA > absB)
                 {
                     if (X1 > X2)
@@ -97,7 +97,7 @@ namespace DraroNor.App.Droid.Controls
                         //Up
                         _control.RaiseOnListEnd();
                     }
-                    else
+                    else if (Y1 < Y2)
                     {
                         //Down
                         _control.RaiseOnListBegin();

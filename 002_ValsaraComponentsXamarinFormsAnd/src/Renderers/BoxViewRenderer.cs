@@ -35,8 +35,9 @@ namespace Valsara.Components.XamarinForms.Android.Renderers
                      x.GetType() == typeof(PointerOutGestureRecognizer)) == true))
                 {
                     // The handler goes on the renderer itself, because a BoxView has no separate
-                    // native control.
+                    // native control. A mouse or stylus hover comes as a hover event, not a touch.
                     Touch += Control_Touch;
+                    Hover += (sender, args) => Control_Touch(sender, new TouchEventArgs(args.Handled, args.Event));
                 }
             }
         }

@@ -34,9 +34,11 @@ namespace Valsara.Components.XamarinForms.Android.Renderers
                      x.GetType() == typeof(PointerOverGestureRecognizer) ||
                      x.GetType() == typeof(PointerOutGestureRecognizer)) == true))
                 {
-                    // The handler goes on the native button, not the renderer. Touch events then
-                    // no longer reach the button's own click handling unless they are passed on.
+                    // The handler goes on the native button, not the renderer. It passes every touch
+                    // on, so the button's own click handling still gets it.
                     Control.Touch += Control_Touch;
+                    // A mouse or stylus hover comes as a hover event, not a touch.
+                    Control.Hover += (sender, args) => Control_Touch(sender, new TouchEventArgs(args.Handled, args.Event));
                 }
             }
         }
@@ -53,6 +55,7 @@ namespace Valsara.Components.XamarinForms.Android.Renderers
             0 - Down
             1 - Up
              */
+            e.Handled = false;
             var action = e.Event.Action;
             switch (action)
             {
@@ -101,8 +104,8 @@ namespace Valsara.Components.XamarinForms.Android.Renderers
                     }
                     break;
 
-                // All other actions, including Move and Cancel, are dropped without being
-                // forwarded to the Forms Button.
+                // All other actions, including Move and Cancel, run no command; the button still
+                // gets them.
                 default: return;
             }
         }

@@ -38,6 +38,8 @@ namespace Valsara.Components.XamarinForms.Android.Renderers
                     // Attached to the native label control. A plain label may not report later
                     // actions after Down unless it is clickable or the event is handled.
                     Control.Touch += Control_Touch;
+                    // A mouse or stylus hover comes as a hover event, not a touch.
+                    Control.Hover += (sender, args) => Control_Touch(sender, new TouchEventArgs(args.Handled, args.Event));
                 }
             }
         }

@@ -16,10 +16,9 @@ namespace Valsara.Components.XamarinForms.Android.Utilities
             vRenderer.Tracker.UpdateLayout();
             ViewGroup.LayoutParams p = new ViewGroup.LayoutParams((int)size.Width, (int)size.Height);
             viewGroup.LayoutParameters = p;
-            // Forms layout runs before the native layout, but the native bounds come from
-            // WidthRequest and HeightRequest, not from size.
+            // Forms layout runs before the native layout; both take their bounds from size.
             view.Layout(size);
-            viewGroup.Layout(0, 0, (int)view.WidthRequest, (int)view.HeightRequest);
+            viewGroup.Layout(0, 0, (int)size.Width, (int)size.Height);
             return viewGroup;
         }
     }

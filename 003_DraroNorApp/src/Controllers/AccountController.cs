@@ -91,13 +91,14 @@ namespace DraroNor.App.Controllers
                     // this runs for signed-out users.
                     response = await HttpHelper.PutAsync(GlobalSettings.Instance.UserServiceEndpoint + item.SSID + "/Password", new System.Net.Http.StringContent(item.SSID),"");
 
-                    // Only the exact reply "1" counts as success; any other reply leaves the code
-                    // at Failed.
+                    // Only the exact reply "1" counts as success; any other reply sets the code
+                    // to Failed.
                     if (response.JsonResponse == "1")
                     {
                         response.ResponseCode = HttpHelperResponseEnum.Successful;
                                 return response;
                     }
+                    response.ResponseCode = HttpHelperResponseEnum.Failed;
                 }
                 else
                 {
@@ -329,9 +330,8 @@ namespace DraroNor.App.Controllers
         /// <param name="email">Email.</param>
         public static async Task<AppUser> GetProfileByEmailAsync(string email)
         {
-            // The email is placed in the path unescaped, in the same route shape as the SSID
-            // lookup.
-            var url = String.Format("{0}{1}/Language/{2}", GlobalSettings.Instance.UserServiceEndpoint, email, GlobalSettings.Instance.CurrentCulture);
+            // The email is placed in the path unescaped, on the username route.
+            var url = String.Format("{0}Username/{1}/Language/{2}", GlobalSettings.Instance.UserServiceEndpoint, email, GlobalSettings.Instance.CurrentCulture);
             var response = new HttpClientResponse();
 
             try
@@ -360,12 +360,11 @@ namespace DraroNor.App.Controllers
         /// <param name="excludeAdmins">Exclude Admin users</param>
         public static async Task<List<AppUser>> SearchUsersAsync(string keyword, int page = 1, int pageSize = 30, bool excludeAdmins = true)
         {
-            // The keyword is inserted unescaped, so spaces or "&" in it change the query; defaults
-            // are page 1 of 30 with admins excluded.
+            // The keyword is escaped for the query; defaults are page 1 of 30 with admins excluded.
             var url = String.Format("{0}Language/{1}/?keyword={2}&page={3}&pagesize={4}&excludeadmins={5}", 
                                     GlobalSettings.Instance.ListServiceEndpoint, 
                                     GlobalSettings.Instance.CurrentCulture,
-                                    keyword,page,pageSize, excludeAdmins);
+                                    Uri.EscapeDataString(keyword),page,pageSize, excludeAdmins);
             var response = new HttpClientResponse();
 
 			try {
@@ -573,9 +572,9 @@ namespace DraroNor.App.Controllers
                 if (fileStream != null)
                 {
                     response = await HttpHelper.TransferImageAsync(url, fileStream, GlobalSettings.Instance.UserSSID, file_name, GlobalSettings.Instance.AccessToken);
-                    // A non-empty reply other than "0" counts as success; "0" is failed and an
-                    // empty reply is error.
-                    if (response.JsonResponse.Length > 0 && response.JsonResponse != "0")
+                    // A successful non-empty reply other than "0" counts as success; "0" is failed
+                    // and any other reply is error.
+                    if (response.ResponseCode == HttpHelperResponseEnum.Successful && response.JsonResponse.Length > 0 && response.JsonResponse != "0")
                     {
                         response.ResponseCode = HttpHelperResponseEnum.Successful;
                     }

@@ -244,9 +244,9 @@ namespace DraroNor.App.Controllers
                 if (fileStream != null)
                 {
                     response = await HttpHelper.TransferImageAsync(requestUri, fileStream, string.Empty, fileName, GlobalSettings.Instance.AccessToken);
-                    // Success here is judged only by a non-empty body, whatever code the helper
-                    // set. A null body throws at Length, and the catch reports that as Error.
-                    if (response.JsonResponse.Length > 0)
+                    // Success needs the helper's Successful code and a non-empty body. A null body
+                    // throws at Length, and the catch reports that as Error.
+                    if (response.ResponseCode == HttpHelperResponseEnum.Successful && response.JsonResponse.Length > 0)
                     {
                         response.ResponseCode = HttpHelperResponseEnum.Successful;
                     }

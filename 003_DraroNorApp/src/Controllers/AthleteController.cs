@@ -23,10 +23,9 @@ namespace DraroNor.App.Controllers
         /// </summary>
         public static async Task<List<Athlete>> SearchAthletesAsync(string keyword, int page = 1, int pageSize = 30)
         {
-            // The keyword is placed into the query string as given. Any reserved characters in it
-            // change the URL.
+            // The keyword is escaped into the query string.
             string requestUri = String.Format("{0}core/Content/Search/Players/Language/{1}/?q={2}&page={3}&pagesize={4}",
-                                                GlobalSettings.Instance.BaseEndPoint, GlobalSettings.Instance.CurrentCulture, keyword, page, pageSize);
+                                                GlobalSettings.Instance.BaseEndPoint, GlobalSettings.Instance.CurrentCulture, Uri.EscapeDataString(keyword), page, pageSize);
 
             HttpClientResponse response = new HttpClientResponse();
 

@@ -30,11 +30,10 @@ namespace DraroNor.App.Controllers
         /// <returns></returns>
         public static async Task<List<Team>> SearchTeamsAsync(string keyword, int page = 1, int pageSize = 30)
         {
-            // The keyword is inserted into the query string as given, with no URL encoding, so
-            // characters like & or # in it change the query that is sent.
+            // The keyword is URL-encoded into the query string.
             string _endpoint = String.Format("{0}core/Content/Search/Teams/Language/{1}/?q={2}&page={3}&pagesize={4}",
                 GlobalSettings.Instance.BaseEndPoint, GlobalSettings.Instance.CurrentCulture,
-                keyword, page, pageSize);
+                Uri.EscapeDataString(keyword), page, pageSize);
 
 
             // A fresh response object means the catch block always has an instance to mark as

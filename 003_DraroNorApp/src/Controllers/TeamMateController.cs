@@ -31,11 +31,11 @@ namespace DraroNor.App.Controllers
         /// <returns></returns>
         public static async Task<List<TeamMate>> SearchTeamMatesAsync(string ssid, string keyword, int page = 1, int pageSize = 30)
         {
-            // The keyword goes into the query unencoded, and the search is scoped to the given
+            // The keyword goes into the query encoded, and the search is scoped to the given
             // ssid on the user service, not to global content.
             string _endpoint = String.Format("{0}SSID/{1}/Search/TeamMates/Language/{2}/?q={3}&page={4}&pagesize={5}",
                 GlobalSettings.Instance.UserServiceEndpoint, ssid, GlobalSettings.Instance.CurrentCulture,
-                keyword, page, pageSize);
+                Uri.EscapeDataString(keyword), page, pageSize);
 
 
             HttpClientResponse response = new HttpClientResponse();

@@ -84,10 +84,9 @@ namespace DraroNor.App.Controls
 		                                        object newValue)
 		{
 			var instance = bindable as CustomView;
-			if (newValue is string)
+			if (newValue is string || newValue == null)
 			{
-				// A null Text is not a string, so clearing Text leaves the old label text in
-				// place.
+				// A null Text clears the label.
 				instance.Label.Text = (string)newValue;	
 			}
 		}
@@ -105,8 +104,8 @@ namespace DraroNor.App.Controls
 			var instance = bindable as CustomView;
 			if (newValue is ICommand) 
 			{
-				// Each new command adds another recognizer without removing the earlier one, so
-				// replacing the command stacks recognizers on InfoListView.
+				// A new command replaces the recognizer added for the earlier one.
+				instance.InfoListView.GestureRecognizers.Remove (instance.InfoRowTapped);
 				instance.InfoRowTapped = new TapGestureRecognizer() { 
 					Command = (ICommand)newValue,
 					CommandParameter = instance.CommandParameter
@@ -129,9 +128,8 @@ namespace DraroNor.App.Controls
 		                                                    object newValue)
 		{
 			var instance = bindable as CustomView;
-			// A parameter set to null is never passed on, so the recognizer keeps the previous
-			// non-null parameter.
-			if (instance.Command != null && instance.CommandParameter != null &&
+			// A parameter set to null is passed on too.
+			if (instance.Command != null &&
 				instance.InfoRowTapped != null) {
 				instance.InfoRowTapped.CommandParameter = instance.CommandParameter;
 			}

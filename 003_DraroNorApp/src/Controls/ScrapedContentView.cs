@@ -104,9 +104,8 @@ namespace DraroNor.App.Controls
 
             grid.Children.Add(title, 0, 0);
             grid.Children.Add(img, 0, 1);
-            grid.Children.Add(title, 0, 2);
-            grid.Children.Add(description, 0, 3);
-            grid.Children.Add(url, 0, 4);
+            grid.Children.Add(description, 0, 2);
+            grid.Children.Add(url, 0, 3);
 
             var tapGestureRecognizer = new TapGestureRecognizer();
             tapGestureRecognizer.Tapped += (a, e) => this.OnTapped();

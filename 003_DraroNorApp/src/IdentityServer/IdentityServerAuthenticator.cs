@@ -38,11 +38,10 @@ namespace DraroNor.App.IdentityServer
         {
             // The flow is hybrid (code plus id_token). prompt=login makes the server ask for
             // credentials every time. Scope, nonce and state are inserted without escaping, so
-            // they must already be URL-safe.
-            var u = new Uri(string.Format("{0}?client_id={1}&client_secret={2}&response_type={3}&redirect_uri={4}&scope={5}&nonce={6}&state={7}&prompt=login",
+            // they must already be URL-safe. The client secret goes only to the token endpoint.
+            var u = new Uri(string.Format("{0}?client_id={1}&response_type={2}&redirect_uri={3}&scope={4}&nonce={5}&state={6}&prompt=login",
                 AuthorizeUrl.AbsoluteUri,
                 Uri.EscapeDataString(ClientId),
-                Uri.EscapeDataString(ClientSecret),
                 "code+id_token",
                 Uri.EscapeDataString(_redirectUrl.AbsoluteUri),
                 Scope,

@@ -47,7 +47,7 @@ namespace DraroNor.App.PartialViews
                 };
 
                 // _showEditButton starts true, so passing true changes nothing and the column
-                // stays; false removes it.
+                // stays; false hides the button and removes its column.
                 ShowEditButton = showEditButton;
         }
 
@@ -112,6 +112,7 @@ namespace DraroNor.App.PartialViews
                 if (_showEditButton != value)
                 {
                     _showEditButton = value;
+                    btnEdit.IsVisible = value;
                     if (value)
                     {
                         // The count guard keeps the cached column from being added twice.
@@ -122,8 +123,7 @@ namespace DraroNor.App.PartialViews
                     }
                     else
                     {
-                        // Removing column 2 leaves btnEdit with Grid.Column 2, which no longer
-                        // exists.
+                        // btnEdit is hidden above, so removing column 2 leaves nothing in it.
                         if (this.ColumnDefinitions.Count == 3)
                         {
                             this.ColumnDefinitions.RemoveAt(2);

@@ -190,8 +190,9 @@ namespace DraroNor.App.PartialViews
 			// Loop through content items and add them to the interface.
 			stackAttachedContent.IsVisible = false;
 			bool hasContent = false;
-			// Attached views are appended, never cleared, so each call to Update adds the link and
-			// image views again.
+			// Attached views are cleared first, so each call to Update shows the link and image
+			// views once.
+			stackAttachedContent.Children.Clear();
 			if (_feedItem.LinkContent.Count > 0)
 			{
 				foreach (var content in _feedItem.LinkContent)

@@ -169,6 +169,7 @@ namespace DraroNor.App.Services
             }
             finally
             {
+                cts.Dispose();
                 cts = null;
                 request = null;
             }
@@ -222,6 +223,7 @@ namespace DraroNor.App.Services
             }
             finally
             {
+                cts.Dispose();
                 cts = null;
                 request = null;
             }
@@ -276,6 +278,7 @@ namespace DraroNor.App.Services
             }
             finally
             {
+                cts.Dispose();
                 cts = null;
                 request = null;
             }
@@ -339,6 +342,7 @@ namespace DraroNor.App.Services
             }
             finally
             {
+                cts.Dispose();
                 cts = null;
                 request = null;
             }
@@ -399,6 +403,7 @@ namespace DraroNor.App.Services
             }
             finally
             {
+                cts.Dispose();
                 cts = null;
                 request = null;
             }
@@ -482,6 +487,7 @@ namespace DraroNor.App.Services
             }
             finally
             {
+                cts.Dispose();
                 cts = null;
             }
 
@@ -523,6 +529,10 @@ namespace DraroNor.App.Services
                 {
                     stream = await response_message.Content.ReadAsStreamAsync();
                 }
+                else
+                {
+                    response_message.Dispose();
+                }
             }
             catch (Exception)
             {
@@ -530,6 +540,7 @@ namespace DraroNor.App.Services
             }
             finally
             {
+                cts.Dispose();
                 cts = null;
                 request = null;
             }

@@ -28,10 +28,9 @@ namespace DraroNor.App.Services
 		{
 			get 
 			{ 
-				// Note that this is true when the stack holds just the root page, so PopAsync may
-				// still be called on the root.
+				// A page above the root is needed, so PopAsync is never called on the root.
 				return ((XamarinFormsNavigationInstance.NavigationStack != null) && 
-					   (XamarinFormsNavigationInstance.NavigationStack.Count > 0) );
+					   (XamarinFormsNavigationInstance.NavigationStack.Count > 1) );
 			}
 		}
 

@@ -116,8 +116,9 @@ namespace DraroNor.App.Views
         {
             base.OnDisappearing();
             // Leaving the page drops any unsaved photo, so it is neither previewed nor uploaded on
-            // a later visit.
-            GlobalSettings.Instance.PendingAvatarMediaFile = null;
+            // a later visit; a page opened on top of it (photo, issues) keeps it.
+            if (!Navigation.ModalStack.Contains(this))
+                GlobalSettings.Instance.PendingAvatarMediaFile = null;
         }
 
         /// <summary>

@@ -63,7 +63,7 @@ namespace DraroNor.App.Views
 				pnlCountry.IsVisible = false;
 
 			if (account.BirthDate.HasValue)
-				labelAge.Text = ((DateTime.Today.Subtract(account.BirthDate.Value)).Days / 365).ToString();
+				labelAge.Text = (DateTime.Today.Year - account.BirthDate.Value.Year - (account.BirthDate.Value.Date.AddYears(DateTime.Today.Year - account.BirthDate.Value.Year) > DateTime.Today ? 1 : 0)).ToString();
 			else
 				pnlAge.IsVisible = false;
 

@@ -112,8 +112,7 @@ namespace DraroNor.App.Views
 				if (_itemsReturned < 30)
 					_page--;
 				
-				// The cache holds only the latest page, not every page fetched so far.
-				_favouritePlayers.Clear();
+				// The cache holds every page fetched so far; OnAppearing starts it empty.
 				_favouritePlayers.AddRange(players);
 
 				LoadItems();
@@ -122,12 +121,11 @@ namespace DraroNor.App.Views
 			{
 				LogController.ExceptionAsync(ex.Source, ex.Message, ex.StackTrace);
 
-				this.message.Type = InlineUIMessageTypeEnum.Alert;
-				this.message.Show("An error occurred while retrieving your teams. Please try again.", 5000);
-
-				// IsBusy is reset on the main thread because this method runs on a worker thread
-				// started by Task.Run.
+				// The message and IsBusy are set on the main thread because this method runs on a
+				// worker thread started by Task.Run.
 				Device.BeginInvokeOnMainThread(() => {
+					this.message.Type = InlineUIMessageTypeEnum.Alert;
+					this.message.Show("An error occurred while retrieving your teams. Please try again.", 5000);
 					listResult.IsBusy = false;
 				});
 			}
@@ -140,8 +138,8 @@ namespace DraroNor.App.Views
 				return;
 
 			// Loading only continues after a full page of 30 or when nothing came back yet; a
-			// short page means the end was reached. The list is cleared first because RefreshList
-			// replaces the cached players with just the new page.
+			// short page means the end was reached. The list is cleared first because LoadItems
+			// adds every cached player again, with the new page.
 			if (_itemsReturned == 30 || _itemsReturned == 0)
 			{
 				this.listResult.Clear();

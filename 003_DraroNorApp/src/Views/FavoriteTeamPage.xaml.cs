@@ -199,9 +199,8 @@ namespace DraroNor.App.Views
                     _page--;
                 }
 
-                // Move items to collection
-                _favouriteTeams.Clear();
-                // The collection holds only the page just fetched, because it is cleared first.
+                // Move items to collection: it holds every page fetched so far, as OnAppearing
+                // starts it empty.
                 _favouriteTeams.AddRange(list);
 
                 LoadItems();
@@ -211,14 +210,14 @@ namespace DraroNor.App.Views
                 // Log error
                 LogController.ExceptionAsync(ex.Source, ex.Message, ex.StackTrace);
 
-                this.message.Type = InlineUIMessageTypeEnum.Alert;
-
-                this.message.Show("An error occurred while attempting to get your teams. Please try again.", 5000);
-
-                // RefreshList runs off the UI thread, so IsBusy is reset on the main thread. Until
-                // it is reset, the list-end handler ignores every request.
+                // RefreshList runs off the UI thread, so the message and IsBusy are set on the main
+                // thread. Until IsBusy is reset, the list-end handler ignores every request.
                 Device.BeginInvokeOnMainThread(() =>
                 {
+                    this.message.Type = InlineUIMessageTypeEnum.Alert;
+
+                    this.message.Show("An error occurred while attempting to get your teams. Please try again.", 5000);
+
                     this.listResult.IsBusy = false;
                 });
             }

@@ -67,15 +67,29 @@ namespace DraroNor.App.Views
                 }
                 else
                 {
-                    message.Type = InlineUIMessageTypeEnum.Alert;
-                    message.Show("Fan issues information could not be loaded from our servers.\nPlease ensure you're connected to the internet and try again.", 5000);
+                    Device.BeginInvokeOnMainThread(() =>
+                    {
+                        message.Type = InlineUIMessageTypeEnum.Alert;
+                        message.Show("Fan issues information could not be loaded from our servers.\nPlease ensure you're connected to the internet and try again.", 5000);
+                    });
                 }
 
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     progressBar.IsVisible = false;
                 });
-            });
+            }).ContinueWith(task =>
+            {
+                // A failure while loading is logged and shown, and the bar is hidden.
+                var ex = task.Exception.GetBaseException();
+                LogController.ExceptionAsync(ex.Source, ex.Message, ex.StackTrace);
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    message.Type = InlineUIMessageTypeEnum.Alert;
+                    message.Show("Fan issues information could not be loaded from our servers.\nPlease ensure you're connected to the internet and try again.", 5000);
+                    progressBar.IsVisible = false;
+                });
+            }, TaskContinuationOptions.OnlyOnFaulted);
         }
 
         private async void OnItemSelected(object sender, SelectedItemChangedEventArgs args)

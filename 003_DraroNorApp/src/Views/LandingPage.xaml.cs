@@ -211,6 +211,8 @@ namespace DraroNor.App.Views
                 else
                     return;
 
+                // This call's own batch, whatever a later load puts in _feeds meanwhile.
+                var feeds = this._feeds;
                 if (_itemsReturned > 0)
                 {
                     // Awaited, so the count below sees this batch on screen before another load starts.
@@ -223,7 +225,7 @@ namespace DraroNor.App.Views
                         // of 3 new items goes to positions 6, 7 and 8, which keeps the server's
                         // order.
                         int listPosition = 6;
-                        foreach (var item in this._feeds)
+                        foreach (var item in feeds)
                         {
                             if (!_existingFeed.ContainsKey(item.ItemID))
                             {

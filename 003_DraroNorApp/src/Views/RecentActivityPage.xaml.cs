@@ -108,10 +108,10 @@ namespace DraroNor.App.Views
             if (listResult.IsBusy)
                 return;
 
-            // Loads again only when the last fetch returned a full page of 20 or nothing at all.
+            // Loads again only when the last fetch returned a full page of 20 or nothing at all;
+            // the next page is added below the ones shown.
             if (_itemsReturned == 20 || _itemsReturned == 0)
             {
-                listResult.Clear();
                 listResult.IsBusy = true;
 
                 await Task.Run(() => { LoadData(); });

@@ -43,13 +43,13 @@ namespace DraroNor.App.Views
 
 		void SeachTeamMate (object sender, EventArgs e)
 		{
-			// An empty box still runs the search below with the previous keyword after showing the
-			// alert.
+			// An empty box shows the alert and runs no search.
 			if (!string.IsNullOrEmpty (searchBar.Text)) {
 				_keyword = searchBar.Text.ToLower ();
 			} else {
 				message.Type = InlineUIMessageTypeEnum.Alert;
 				message.Show ("Please enter your search criteria.", 5000);
+				return;
 			}
 			listResult.Clear ();
 			listResult.IsBusy = true;

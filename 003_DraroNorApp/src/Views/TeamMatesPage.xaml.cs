@@ -76,9 +76,8 @@ namespace DraroNor.App.Views
                 if (_itemsReturned < 30)
                     _page--;
 
-                // Each call replaces the whole list with only the page just fetched; earlier pages
-                // are not kept, which matches the listResult.Clear() done before every load.
-                _teamMates.Clear();
+                // Each call adds the page just fetched to the earlier ones; LoadItems shows them
+                // all again after the listResult.Clear() done before every load.
                 _teamMates.AddRange(users);
                 LoadItems();
             }
@@ -86,12 +85,15 @@ namespace DraroNor.App.Views
             {
                 LogController.ExceptionAsync(ex.Source, ex.Message, ex.StackTrace);
 
-                message.Type = InlineUIMessageTypeEnum.Alert;
-                message.Show("An error occurred while attempting to get your teammates. Please try again.", 5000);
-
-                // IsBusy is reset only on failure; on success LoadItems clears it on the main
-                // thread once the items are added.
-                listResult.IsBusy = false;
+                // This runs on a pool thread, so the message and IsBusy are set on the main thread.
+                // IsBusy is reset here only on failure; on success LoadItems clears it once the
+                // items are added.
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    message.Type = InlineUIMessageTypeEnum.Alert;
+                    message.Show("An error occurred while attempting to get your teammates. Please try again.", 5000);
+                    listResult.IsBusy = false;
+                });
             }
         }
         private void ListIsOnBotton(object sender, EventArgs e)
@@ -120,9 +122,9 @@ namespace DraroNor.App.Views
             listResult.Clear();
 
             // The list is recreated on every appearance so _teamMates is never null when
-            // RefreshList runs, and the loaded pages restart from the current _page rather than
-            // from zero.
+            // RefreshList runs, and the loaded pages restart from the first.
             _teamMates = new List<TeamMate>();
+            _page = 0;
             Task.Run(() => { RefreshList(); });
         }
         protected override void OnDisappearing()
@@ -189,8 +191,8 @@ namespace DraroNor.App.Views
                 try
                 {
                     HttpClientResponse response = await TeamMateController.RemoveTeamMateAsync(GlobalSettings.Instance.UserSSID, t.SSID);
-                    // Only Successful returns early; any other response code falls through to
-                    // clear IsBusy with no message shown.
+                    // Only Successful returns early; any other response code shows a message and
+                    // falls through to clear IsBusy.
                     switch (response.ResponseCode)
                     {
                         case HttpHelperResponseEnum.Successful:
@@ -203,6 +205,10 @@ namespace DraroNor.App.Views
                             Task.Run(() => { LoadItems(); });
 
                             return;
+                        default:
+                            message.Type = InlineUIMessageTypeEnum.Alert;
+                            message.Show("An error occurred while attempting to save your changes. Please try again.", 5000);
+                            break;
                     }
                 }
                 catch (Exception ex)

@@ -68,8 +68,8 @@ namespace DraroNor.App.Views
 
         /// <summary>
         /// Runs off the main thread after ConfigureAwait(false), so every view and flag change is
-        /// marshalled back with BeginInvokeOnMainThread. Any exception is swallowed, which leaves
-        /// _isGettingLink true and blocks further link detection.
+        /// marshalled back with BeginInvokeOnMainThread. Any exception removes the spinner and
+        /// clears _isGettingLink, so link detection goes on.
         /// </summary>
         async Task InsertScrap(string link)
         {
@@ -125,6 +125,13 @@ namespace DraroNor.App.Views
             }
             catch
             {
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    buttonGetImage.IsVisible = true;
+                    _isGettingLink = false;
+                    _activity = null;
+                    stackContent.Children.Clear();
+                });
             }
         }
 
@@ -299,13 +306,18 @@ namespace DraroNor.App.Views
                                 if (!_contentNull.Contains(item))
                                 {
                                     _isGettingLink = true;
-                                    // Awaited before the text is edited. The URL is removed from
-                                    // the status, so the link appears only as the card. Setting
-                                    // Text raises this handler again, which exits while
-                                    // _isGettingLink or _isLinkInserted is set.
+                                    // Awaited before the text is edited; InsertScrap's own main-thread
+                                    // work has run by then. Once a card is shown, the URL is removed
+                                    // from the status, so the link appears only as the card, and no
+                                    // further link is scraped. Setting Text raises this handler
+                                    // again, which exits while _isLinkInserted is set.
                                     await InsertScrap(item);
-                                    enteredValue = enteredValue.Replace(item, "");
-                                    textStatus.Text = enteredValue;
+                                    if (_isLinkInserted)
+                                    {
+                                        enteredValue = enteredValue.Replace(item, "");
+                                        textStatus.Text = enteredValue;
+                                        break;
+                                    }
                                 }
                             }
                         }

@@ -71,6 +71,7 @@ namespace Valsara.Components.XamarinForms.Controls
                     BackgroundColor = Color.FromRgba(0, 0, 0, 0.1),
                     VerticalOptions = LayoutOptions.FillAndExpand,
                     LabelText = _dropButtonStrings[0],
+                    ShowLabel = true,
                     LabelFontColor = Color.White
                 });
             }
@@ -79,6 +80,7 @@ namespace Valsara.Components.XamarinForms.Controls
                 _titleBar.Children.Add(_btnDrop = new IconButton
                 {
                     LabelText = _dropButtonStrings[1],
+                    ShowLabel = true,
                     LabelFontColor = Color.White
                 });
             }

@@ -258,7 +258,8 @@ namespace Valsara.Components.XamarinForms.Controls
 			m_icon = new Image
 			{
 				IsVisible = false,
-				WidthRequest = HeightRequest = (double)IconWidthProperty.DefaultValue,
+				WidthRequest = (double)IconWidthProperty.DefaultValue,
+				HeightRequest = (double)IconHeightProperty.DefaultValue,
 				Source = m_iconSource,
 				VerticalOptions = LayoutOptions.Center,
 				HorizontalOptions = LayoutOptions.Center,
@@ -347,7 +348,7 @@ namespace Valsara.Components.XamarinForms.Controls
 				// stack vertically and take no width from it.
 				if (m_hasIcon && (m_iconPosition == AdvancedButtonIconPosition.Left || m_iconPosition == AdvancedButtonIconPosition.Right))
 				{
-					labelWidth = base.Width - (m_icon.Margin.Left + m_icon.Width + m_layout.Margin.Right) * 1 - (m_layout.Margin.Left + m_layout.Margin.Right) * 1;
+					labelWidth = base.Width - (m_icon.Margin.Left + m_icon.Width + m_icon.Margin.Right) * 1 - (m_layout.Margin.Left + m_layout.Margin.Right) * 1;
 				}
 				else
 				{
@@ -528,7 +529,7 @@ namespace Valsara.Components.XamarinForms.Controls
 				m_label.TextColor = m_hoverFontColour;
 				if (m_hasIcon)
 				{
-					m_icon.Source = m_iconSource;
+					m_icon.Source = m_altIconSource ?? m_iconSource;
 				}
 			}
 		}

@@ -27,7 +27,7 @@ namespace Valsara.Components.XamarinForms.Controls
 		public static readonly BindableProperty IsEnabledProperty = BindableProperty.Create(
 			"IsEnabled",
 			typeof(bool),
-			typeof(AdvancedButton),
+			typeof(IconButton),
 			true,
 			propertyChanged: (sender, oldValue, newValue) => ((IconButton)sender).OnIsEnabledChanged((bool)newValue, (bool)oldValue),
 			defaultBindingMode: BindingMode.OneWay);
@@ -434,8 +434,9 @@ namespace Valsara.Components.XamarinForms.Controls
 			{
 				_label.Text = value;
 
-				// Setting blank text hides the caption regardless of ShowLabel.
-				_label.IsVisible = !string.IsNullOrWhiteSpace(value);
+				// Setting blank text hides the caption regardless of ShowLabel; other text shows it
+				// only while ShowLabel is on.
+				_label.IsVisible = _isLabelShown && !string.IsNullOrWhiteSpace(value);
 			}
 		}
 

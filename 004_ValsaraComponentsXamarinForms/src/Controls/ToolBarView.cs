@@ -29,8 +29,8 @@ namespace Valsara.Components.XamarinForms.Controls {
         #region Properties and Events
 
         private static int _defaultInnerHeight = 46;
-        private static Color _borderColor = Color.FromRgb(215, 215, 215);
-        private static Color _backgroundColor = Color.FromRgb(255, 255, 255);
+        private Color _borderColor = Color.FromRgb(215, 215, 215);
+        private Color _backgroundColor = Color.FromRgb(255, 255, 255);
         /// <summary>
         /// One more than the inner height to leave room for the top border line, so 46 + 1 = 47.
         /// </summary>
@@ -279,9 +279,8 @@ namespace Valsara.Components.XamarinForms.Controls {
             set {
                 _alignmentOptions = value;
 
-                if (!ShowExpandButton) {
-                    tray.Margin = 0;
-                }
+                // The margin that Center may have set is cleared for every alignment.
+                tray.Margin = 0;
 
                 switch (_alignmentOptions) {
                     case ToolBarItemAlignmentOptions.Right:
@@ -435,14 +434,14 @@ namespace Valsara.Components.XamarinForms.Controls {
                             _isAnimatingSecondaryMenu = true;
 
                             // The menu container animates from 0 to the menu's measured height.
-                            // The menu's Height is read while the menu is still hidden, because
-                            // IsVisible is only set after both branches.
+                            // The menu is measured here, because it is still hidden (IsVisible is
+                            // only set after both branches) and may never have been laid out.
                             _secondaryMenuContainer.Animate(
                                 "ExpandSecondaryAnim",
                                 new Animation(
                                     d => _secondaryMenuContainer.HeightRequest = Math.Floor(d),
                                     0,
-                                    _secondaryMenu.Height,
+                                    _secondaryMenu.Measure(double.PositiveInfinity, double.PositiveInfinity).Request.Height,
                                     Easing.SinOut
                                 ),
                                 32,
@@ -682,7 +681,7 @@ namespace Valsara.Components.XamarinForms.Controls {
                             }
 
                             // This sets the minimum height to the expanded height during collapse.
-                            // OnCollapsed does not restore the default minimum afterwards.
+                            // OnCollapsed restores the default minimum afterwards.
                             layout.MinimumHeightRequest = _expandAmount;
 
                             _isAnimating = true;
@@ -738,6 +737,8 @@ namespace Valsara.Components.XamarinForms.Controls {
             _userTriggeredSizeChangedEvent = false;
 
             if (!cancelledAnim) {
+                layout.MinimumHeightRequest = _defaultHeight;
+
                 if (Collapsed != null) {
                     Collapsed(this, new EventArgs());
                 }
@@ -758,7 +759,7 @@ namespace Valsara.Components.XamarinForms.Controls {
                     case ToolBarItemAlignmentOptions.Right:
                         // Items that do not fill are only repositioned. Items that fill the width
                         // keep their width and have their text and icon aligned instead.
-                        if (item.HorizontalOptions.ToString() != LayoutOptions.Fill.ToString() && item.HorizontalOptions.ToString() != LayoutOptions.FillAndExpand.ToString()) {
+                        if (!item.HorizontalOptions.Equals(LayoutOptions.Fill) && !item.HorizontalOptions.Equals(LayoutOptions.FillAndExpand)) {
                             item.HorizontalOptions = LayoutOptions.EndAndExpand;
                             break;
                         }
@@ -777,7 +778,7 @@ namespace Valsara.Components.XamarinForms.Controls {
                         }
                         break;
                     case ToolBarItemAlignmentOptions.Left:
-                        if (item.HorizontalOptions.ToString() != LayoutOptions.Fill.ToString() && item.HorizontalOptions.ToString() != LayoutOptions.FillAndExpand.ToString()) {
+                        if (!item.HorizontalOptions.Equals(LayoutOptions.Fill) && !item.HorizontalOptions.Equals(LayoutOptions.FillAndExpand)) {
                             item.HorizontalOptions = LayoutOptions.StartAndExpand;
                             break;
                         }
@@ -795,7 +796,7 @@ namespace Valsara.Components.XamarinForms.Controls {
                         }
                         break;
                     case ToolBarItemAlignmentOptions.Fill:
-                        if (item.HorizontalOptions.ToString() != LayoutOptions.Fill.ToString() && item.HorizontalOptions.ToString() != LayoutOptions.FillAndExpand.ToString()) {
+                        if (!item.HorizontalOptions.Equals(LayoutOptions.Fill) && !item.HorizontalOptions.Equals(LayoutOptions.FillAndExpand)) {
                             item.HorizontalOptions = LayoutOptions.FillAndExpand;
                             break;
                         }

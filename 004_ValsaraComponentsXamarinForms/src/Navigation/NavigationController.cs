@@ -86,7 +86,7 @@ namespace Valsara.Components.XamarinForms.Navigation
                         {
                             var item = list.ElementAt(i);
                             // A NavigationPage wrapper is compared by the page it currently shows.
-                            // The item that gets removed is that inner page, not the wrapper.
+                            // The entry that gets removed is the stacked one, the wrapper itself.
                             if (item.GetType() == typeof(NavigationPage))
                             {
                                 item = ((NavigationPage)item).CurrentPage;
@@ -96,7 +96,7 @@ namespace Valsara.Components.XamarinForms.Navigation
                             // in if it is already stacked. Subclasses do not match.
                             if (item.GetType() == pageType.GetType())
                             {
-                                _navPage.Navigation.RemovePage(item);
+                                _navPage.Navigation.RemovePage(list.ElementAt(i));
                             }
                         }
                     }
@@ -118,7 +118,7 @@ namespace Valsara.Components.XamarinForms.Navigation
                             }
                             if (item.GetType() == pageType.GetType())
                             {
-                                _customStack.Remove(item);
+                                _customStack.RemoveAt(i);
                             }
                         }
                     }
@@ -149,13 +149,14 @@ namespace Valsara.Components.XamarinForms.Navigation
                         }
                         var match = item.GetType() == pageType.GetType();
 
-                        // Removes entries from the bottom until the bottom entry has the requested
-                        // type. For example, with stack [A, B, C] and a C passed in, A and B are
-                        // removed and [C] remains. If no entry matches, the stack is emptied and
-                        // then the exception is thrown, so the removals are not rolled back.
+                        // Removes entries (a wrapper, not its inner page) from the bottom until the
+                        // bottom entry has the requested type. For example, with stack [A, B, C] and
+                        // a C passed in, A and B are removed and [C] remains. If no entry matches,
+                        // the stack is emptied and then the exception is thrown, so the removals
+                        // are not rolled back.
                         while (!match)
                         {
-                            _navPage.Navigation.RemovePage(item);
+                            _navPage.Navigation.RemovePage(list.First());
                             item = list.FirstOrDefault();
                             if (item == null)
                                 throw new InvalidOperationException("Could not find the requested page");
@@ -183,7 +184,7 @@ namespace Valsara.Components.XamarinForms.Navigation
 
                         while (!match)
                         {
-                            _customStack.Remove(item);
+                            _customStack.RemoveAt(0);
                             item = list.FirstOrDefault();
                             if (item == null)
                                 throw new InvalidOperationException("Could not find the requested page");
@@ -251,9 +252,10 @@ namespace Valsara.Components.XamarinForms.Navigation
             {
                 if (!_useCustomStack)
                 {
-                    // This throws when the current page is null, which happens with an empty
-                    // stack. Pushing a page of the same type as the visible one does nothing.
-                    if (page.GetType() != GetCurrentNavigationPageOrView().GetType())
+                    // With an empty stack there is no current page and the page is pushed.
+                    // Pushing a page of the same type as the visible one does nothing.
+                    var current = GetCurrentNavigationPageOrView();
+                    if (current == null || page.GetType() != current.GetType())
                     {
                         // Older instances of the same page type are removed before the push, so
                         // each type appears at most once in the stack.
@@ -286,9 +288,9 @@ namespace Valsara.Components.XamarinForms.Navigation
             {
                 if (!_useCustomStack)
                 {
-                    // As in Push, this throws when the stack is empty. The custom branch below
-                    // guards against null instead.
-                    if (page.GetType() != GetCurrentNavigationPageOrView().GetType())
+                    // As in Push, an empty stack has no current page and the page is pushed.
+                    var current = GetCurrentNavigationPageOrView();
+                    if (current == null || page.GetType() != current.GetType())
                     {
                         RemoveInstancesFromStack(page);
                         await _navPage.Navigation.PushAsync((Page)page, animated);
@@ -378,9 +380,9 @@ namespace Valsara.Components.XamarinForms.Navigation
                 }
                 else
                 {
-                    // As in Back, the first modal entry is kept. A single modal can therefore
-                    // never be dismissed in custom mode.
-                    if (_customModalStack.Count > 1)
+                    // Unlike Back, the last modal entry is removed too, so a single modal can be
+                    // dismissed.
+                    if (_customModalStack.Count > 0)
                     {
                         _customModalStack.RemoveAt(_customModalStack.Count - 1);
                         var viewProperty = _navView.GetType().GetRuntimeProperties().Where(pi => pi.Name == "Content").Select(pi => new { name = pi.Name, value = _customModalStack[_customModalStack.Count - 1] });

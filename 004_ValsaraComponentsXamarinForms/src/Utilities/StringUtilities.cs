@@ -84,10 +84,10 @@ namespace Valsara.Components.XamarinForms.Utilities
                 {
                     var num_characters_in_separator = separator.Length;
                     // The separator is appended when the string is shorter than it, or when the
-                    // lower-cased tail differs from it. For example, "a/b" with "/" gives "a/b/",
+                    // tail differs from it, whatever the case. For example, "a/b" with "/" gives "a/b/",
                     // while "a/b/" is returned as it is.
                     if (target_string.Length < num_characters_in_separator
-                        || target_string.Substring(target_string.Length - num_characters_in_separator, num_characters_in_separator).ToLowerInvariant() != separator)
+                        || target_string.Substring(target_string.Length - num_characters_in_separator, num_characters_in_separator).ToLowerInvariant() != separator.ToLowerInvariant())
                     {
                         target_string += separator;
                     }
