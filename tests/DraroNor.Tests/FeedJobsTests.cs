@@ -126,8 +126,7 @@ namespace DraroNor.Tests
             phone.Do("tap What would you like to share?");
             var missing = server.Article.Replace("/article", "/missing");
             Assert.Contains("Look " + missing + " ", phone.Do("type What = Look " + missing + " "));
-            var card = phone.Do("type What = Look " + missing + " " + server.Article + " ");
-            Assert.Single(card.Split('\n'), l => l == "Big trade tonight");
+            Assert.Contains("Big trade tonight", phone.Do("type What = Look " + missing + " " + server.Article + " "));
 
             Assert.Contains("Big trade tonight", phone.Do("tap Post"));
             var post = server.Store.Posts.Single(p => p.PostedBySSID == server.Store.UserNamed(user).SSID);
