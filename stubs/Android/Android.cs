@@ -523,13 +523,13 @@ namespace Android.Widget
     {
         public Button(Context context) : base(context) { }
 
-        public event System.EventHandler Click;
+        public event EventHandler Click;
 
         public override bool OnTouchEvent(MotionEvent e)
         {
             if (e.ActionMasked == MotionEventActions.Up)
             {
-                Click?.Invoke(this, System.EventArgs.Empty);
+                Click?.Invoke(this, EventArgs.Empty);
             }
             return true;
         }
