@@ -155,7 +155,7 @@ namespace Valsara.Components.XamarinForms.Controls
         /// Hides StackLayout's content so the body goes into the collapsible container; the value
         /// must not be null.
         /// </summary>
-        public new View Content
+        public View Content
         {
             get { return _container.Content; }
             set

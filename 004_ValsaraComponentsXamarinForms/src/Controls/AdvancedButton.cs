@@ -127,7 +127,7 @@ namespace Valsara.Components.XamarinForms.Controls
 				AdvancedButton btn = (AdvancedButton)sender;
 				AdvancedButtonIconPosition newPosition = (AdvancedButtonIconPosition)newValue;
 
-				btn.m_iconPosition = (AdvancedButtonIconPosition)newValue;
+				btn.m_iconPosition = newPosition;
 
 				switch(newPosition)
 				{
@@ -165,17 +165,17 @@ namespace Valsara.Components.XamarinForms.Controls
 		public static readonly BindableProperty IconWidthProperty = BindableProperty.Create(
 			"IconWidth", typeof(double), typeof(AdvancedButton), (double)24, BindingMode.TwoWay,
 			propertyChanged: (sender, oldValue, newValue) => {
-				((AdvancedButton)sender).m_icon.WidthRequest = (((double)newValue));
+				((AdvancedButton)sender).m_icon.WidthRequest = (double)newValue;
 			});
 		public static readonly BindableProperty IconHeightProperty = BindableProperty.Create(
 			"IconHeight", typeof(double), typeof(AdvancedButton), (double)24, BindingMode.TwoWay,
 			propertyChanged: (sender, oldValue, newValue) => {
-				((AdvancedButton)sender).m_icon.HeightRequest = (((double)newValue));
+				((AdvancedButton)sender).m_icon.HeightRequest = (double)newValue;
 			});
 		public static readonly BindableProperty IconMarginProperty = BindableProperty.Create(
 			"IconMargin", typeof(Thickness), typeof(AdvancedButton), new Thickness(0, 0, 5, 0), BindingMode.TwoWay,
 			propertyChanged: (sender, oldValue, newValue) => {
-				((AdvancedButton)sender).m_icon.Margin = (((Thickness)newValue));
+				((AdvancedButton)sender).m_icon.Margin = (Thickness)newValue;
 			});
 		/// <summary>
 		/// Reapplies the gap to the edge that matches the current position. This uses the same
@@ -348,11 +348,11 @@ namespace Valsara.Components.XamarinForms.Controls
 				// stack vertically and take no width from it.
 				if (m_hasIcon && (m_iconPosition == AdvancedButtonIconPosition.Left || m_iconPosition == AdvancedButtonIconPosition.Right))
 				{
-					labelWidth = base.Width - (m_icon.Margin.Left + m_icon.Width + m_icon.Margin.Right) * 1 - (m_layout.Margin.Left + m_layout.Margin.Right) * 1;
+					labelWidth = base.Width - (m_icon.Margin.Left + m_icon.Width + m_icon.Margin.Right) - (m_layout.Margin.Left + m_layout.Margin.Right);
 				}
 				else
 				{
-					labelWidth = base.Width - (m_layout.Margin.Left + m_layout.Margin.Right) * 1;
+					labelWidth = base.Width - (m_layout.Margin.Left + m_layout.Margin.Right);
 				}
 
 				m_label.WidthRequest = labelWidth;

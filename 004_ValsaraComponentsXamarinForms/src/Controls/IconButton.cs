@@ -174,7 +174,7 @@ namespace Valsara.Components.XamarinForms.Controls
 						Text = text, 
 						FontSize = 10, 
 						LineBreakMode = LineBreakMode.TailTruncation, 
-						Margin = new Thickness(0, (double)this._spaceBetweenIconAndText, 0, 0), 
+						Margin = new Thickness(0, this._spaceBetweenIconAndText, 0, 0), 
 						IsVisible = false, 
 						BackgroundColor = Color.Transparent,
 
@@ -208,7 +208,7 @@ namespace Valsara.Components.XamarinForms.Controls
 	
 			// Added after the stack so it is drawn on top and receives the gestures instead of the
 			// icon or label.
-			this._layout.Children.Add((BoxView)(background = new BoxView { BackgroundColor = Color.Transparent }));
+			this._layout.Children.Add(background = new BoxView { BackgroundColor = Color.Transparent });
 
 			AbsoluteLayout.SetLayoutFlags(background, AbsoluteLayoutFlags.SizeProportional);
 			AbsoluteLayout.SetLayoutBounds(background, new Rectangle(0, 0, 1, 1));
@@ -323,7 +323,7 @@ namespace Valsara.Components.XamarinForms.Controls
 			set
 			{
 				_spaceBetweenIconAndText = value;     
-				this._label.Margin = new Thickness(0, (double)this._spaceBetweenIconAndText, 0, 0);
+				this._label.Margin = new Thickness(0, this._spaceBetweenIconAndText, 0, 0);
 			}
 		}
 		/// <summary>

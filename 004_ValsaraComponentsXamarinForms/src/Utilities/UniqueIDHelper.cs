@@ -43,14 +43,14 @@ namespace Valsara.Components.XamarinForms.Utilities
                 {
                     // Values of 4 and above are used directly. Anything lower, including the
                     // default 0, falls back to a random number.
-                    middle_hex_code = string.Format("{0:x}", (int)process_id);
+                    middle_hex_code = string.Format("{0:x}", process_id);
                 }
                 else
                 {
                     // Next(100000, 999999) returns 100000 to 999998, which is 186a0 to f423e in
                     // hex, so the random middle is always five characters.
                     int rand_number = RandomNumberFactory.Create().Next(100000, 999999);
-                    middle_hex_code = string.Format("{0:x}", (int)rand_number);
+                    middle_hex_code = string.Format("{0:x}", rand_number);
                 }
 
                 // Determine how to split the desired partial guid length.
