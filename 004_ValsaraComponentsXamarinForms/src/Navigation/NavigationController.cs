@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 
 using Xamarin.Forms;
 
@@ -53,7 +52,7 @@ namespace Valsara.Components.XamarinForms.Navigation
                     if(_navPage.Navigation.NavigationStack.Count > 0)
                     {
                         var last = _navPage.Navigation.NavigationStack.Count - 1;
-                        page = (VisualElement)_navPage.Navigation.NavigationStack[last];
+                        page = _navPage.Navigation.NavigationStack[last];
                     }
                 }
                 else
@@ -61,7 +60,7 @@ namespace Valsara.Components.XamarinForms.Navigation
                     if(_customStack.Count > 0)
                     {
                         var last = _customStack.Count - 1;
-                        page = (VisualElement)_customStack[last];
+                        page = _customStack[last];
                     }
                 }
             }
@@ -226,7 +225,7 @@ namespace Valsara.Components.XamarinForms.Navigation
                         support = true;
                     // Any non-null page with a non-null Navigation counts as supported, not only a
                     // NavigationPage.
-                    if ((page).Navigation != null)
+                    if (page.Navigation != null)
                         support = true;
                 }
             }
@@ -259,7 +258,7 @@ namespace Valsara.Components.XamarinForms.Navigation
                     {
                         // Older instances of the same page type are removed before the push, so
                         // each type appears at most once in the stack.
-                        RemoveInstancesFromStack((Page)page);
+                        RemoveInstancesFromStack(page);
                         await _navPage.Navigation.PushAsync((Page)page, animated);
                     }
                 }
@@ -267,9 +266,6 @@ namespace Valsara.Components.XamarinForms.Navigation
                 {
                     RemoveInstancesFromStack(page);
                     NavigationPage.SetHasNavigationBar(page, false);
-                    // This query is never enumerated and its result is unused, so the Content of
-                    // _navView is not changed here.
-                    var viewProperty = _navView.GetType().GetRuntimeProperties().Where(pi => pi.Name == "Content").Select(pi => new { name = pi.Name, value = page });
                     _customStack.Add(page);
                 }
             }
@@ -306,7 +302,6 @@ namespace Valsara.Components.XamarinForms.Navigation
                     {
                         RemoveInstancesFromStack(page);
                         NavigationPage.SetHasNavigationBar(page, false);
-                        var viewProperty = _navView.GetType().GetRuntimeProperties().Where(pi => pi.Name == "Content").Select(pi => new { name = pi.Name, value = page });
                         _customStack.Add(page);
                         // After the add, the new page is the only entry of its type, so clearing
                         // leaves it at the bottom.
@@ -335,7 +330,6 @@ namespace Valsara.Components.XamarinForms.Navigation
                     if (_customStack.Count > 1)
                     {
                         _customStack.RemoveAt(_customStack.Count - 1);
-                        var viewProperty = _navView.GetType().GetRuntimeProperties().Where(pi => pi.Name == "Content").Select(pi => new { name = pi.Name, value = _customStack[_customStack.Count - 1] });
                     }
                 }
             }
@@ -360,7 +354,6 @@ namespace Valsara.Components.XamarinForms.Navigation
                     if (_customStack.Count > 0)
                     {
                         _customStack.RemoveRange(1, _customStack.Count - 1);
-                        var viewProperty = _navView.GetType().GetRuntimeProperties().Where(pi => pi.Name == "Content").Select(pi => new { name = pi.Name, value = _customStack[0] });
                     }
                 }
             }
@@ -385,7 +378,6 @@ namespace Valsara.Components.XamarinForms.Navigation
                     if (_customModalStack.Count > 0)
                     {
                         _customModalStack.RemoveAt(_customModalStack.Count - 1);
-                        var viewProperty = _navView.GetType().GetRuntimeProperties().Where(pi => pi.Name == "Content").Select(pi => new { name = pi.Name, value = _customModalStack[_customModalStack.Count - 1] });
                     }
                 }
             }
@@ -408,7 +400,6 @@ namespace Valsara.Components.XamarinForms.Navigation
                 }
                 else
                 {
-                    var viewProperty = _navView.GetType().GetRuntimeProperties().Where(pi => pi.Name == "Content").Select(pi => new { name = pi.Name, value = page });
                     _customModalStack.Add(page);
                 }
             }
