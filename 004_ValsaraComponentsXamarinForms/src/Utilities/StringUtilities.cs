@@ -118,30 +118,30 @@ namespace Valsara.Components.XamarinForms.Utilities
                     && !string.IsNullOrWhiteSpace(split_token))
                 {
                     var start_index = 0;
-                    var sub_str_number = 0;
-                    var continue_split = false;
+                    var token_index = 0;
+                    var split_done = false;
 
-                    // The loop ends once continue_split is set, which happens when no further
+                    // The loop ends once split_done is set, which happens when no further
                     // token is found after start_index.
-                    while (!continue_split)
+                    while (!split_done)
                     {
-                        sub_str_number = concatenated_string.IndexOf(split_token, start_index);
-                        if (sub_str_number > -1)
+                        token_index = concatenated_string.IndexOf(split_token, start_index);
+                        if (token_index > -1)
                         {
                             // Adjacent tokens, and tokens at either end, produce empty entries.
                             // For example, ",a,,b" split on "," gives "", "a", "", "b".
-                            string_list.Add(concatenated_string.Substring(start_index, (sub_str_number - start_index)));
+                            string_list.Add(concatenated_string.Substring(start_index, (token_index - start_index)));
 
                             // Moving past the whole token length keeps a multi-character token
                             // from being matched over itself or leaking into the next entry.
-                            start_index = (sub_str_number + split_token.Length);
+                            start_index = (token_index + split_token.Length);
                         }
                         else
                         {
                             // Split the last bits.
                             string_list.Add(concatenated_string.Substring(start_index, (concatenated_string.Length - start_index)));
 
-                            continue_split = true;
+                            split_done = true;
                         }
                     }
                 }
@@ -254,8 +254,6 @@ namespace Valsara.Components.XamarinForms.Utilities
             latin_map.Add("y", "[\u0079\u24E8\uFF59\u1EF3\u00FD\u0177\u1EF9\u0233\u1E8F\u00FF\u1EF7\u1E99\u1EF5\u01B4\u024F\u1EFF]");
             latin_map.Add("z", "[\u007A\u24E9\uFF5A\u017A\u1E91\u017C\u017E\u1E93\u1E95\u01B6\u0225\u0240\u2C6C\uA763]");
 
-            Dictionary<string, string> llist = latin_map;
-
             if (!string.IsNullOrWhiteSpace(str))
             {
                 // Strip white-space.
@@ -267,9 +265,9 @@ namespace Valsara.Components.XamarinForms.Utilities
                     // Dictionary enumerates keys and values in matching order. Classes are applied
                     // one at a time, so text written by an earlier key can be matched again if a
                     // later class contains it.
-                    for (int i = 0; i < llist.Count; i++)
+                    for (int i = 0; i < latin_map.Count; i++)
                     {
-                        replaced_string = Regex.Replace(replaced_string, llist.Values.ElementAt(i), llist.Keys.ElementAt(i));
+                        replaced_string = Regex.Replace(replaced_string, latin_map.Values.ElementAt(i), latin_map.Keys.ElementAt(i));
                     }
                 }
                 catch (Exception exc)
