@@ -23,16 +23,16 @@ namespace Valsara.Components.XamarinForms.Android.Renderers
             {
 
                 // Returns early when there are no recognizers, so no touch handler is attached.
-                if (e.NewElement.GestureRecognizers.Any() != true)
+                if (!e.NewElement.GestureRecognizers.Any())
                 {
                     return;
                 }
 
                 // Exact type matches are used, so subclasses of these recognizers do not count.
-                if ((e.NewElement.GestureRecognizers.Any(x => x.GetType() == typeof(PointerDownGestureRecognizer) ||
+                if (e.NewElement.GestureRecognizers.Any(x => x.GetType() == typeof(PointerDownGestureRecognizer) ||
                      x.GetType() == typeof(PointerUpGestureRecognizer) ||
                      x.GetType() == typeof(PointerOverGestureRecognizer) ||
-                     x.GetType() == typeof(PointerOutGestureRecognizer)) == true))
+                     x.GetType() == typeof(PointerOutGestureRecognizer)))
                 {
                     // The handler goes on the renderer itself, because a BoxView has no separate
                     // native control. A mouse or stylus hover comes as a hover event, not a touch.

@@ -24,15 +24,15 @@ namespace Valsara.Components.XamarinForms.Android.Renderers
 
             if (e.OldElement == null)
             {
-                if (e.NewElement.GestureRecognizers.Any() != true)
+                if (!e.NewElement.GestureRecognizers.Any())
                 {
                     return;
                 }
 
-                if ((e.NewElement.GestureRecognizers.Any(x => x.GetType() == typeof(PointerDownGestureRecognizer) ||
+                if (e.NewElement.GestureRecognizers.Any(x => x.GetType() == typeof(PointerDownGestureRecognizer) ||
                      x.GetType() == typeof(PointerUpGestureRecognizer) ||
                      x.GetType() == typeof(PointerOverGestureRecognizer) ||
-                     x.GetType() == typeof(PointerOutGestureRecognizer)) == true))
+                     x.GetType() == typeof(PointerOutGestureRecognizer)))
                 {
                     // The handler goes on the native button, not the renderer. It passes every touch
                     // on, so the button's own click handling still gets it.

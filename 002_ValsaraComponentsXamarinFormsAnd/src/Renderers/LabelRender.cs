@@ -23,17 +23,17 @@ namespace Valsara.Components.XamarinForms.Android.Renderers
             if (e.OldElement == null)
             {
 
-                if (e.NewElement.GestureRecognizers.Any() != true)
+                if (!e.NewElement.GestureRecognizers.Any())
                 {
                     return;
                 }
 
                 // Matches exact recognizer types only, so subclasses are excluded from both this
                 // check and dispatch.
-                if ((e.NewElement.GestureRecognizers.Any(x => x.GetType() == typeof(PointerDownGestureRecognizer) ||
+                if (e.NewElement.GestureRecognizers.Any(x => x.GetType() == typeof(PointerDownGestureRecognizer) ||
                      x.GetType() == typeof(PointerUpGestureRecognizer) ||
                      x.GetType() == typeof(PointerOverGestureRecognizer) ||
-                     x.GetType() == typeof(PointerOutGestureRecognizer)) == true))
+                     x.GetType() == typeof(PointerOutGestureRecognizer)))
                 {
                     // Attached to the native label control. A plain label may not report later
                     // actions after Down unless it is clickable or the event is handled.
