@@ -12,7 +12,7 @@ namespace DraroNor.App.Droid.Controls
     {
 
        #region FIELDS
-        private DraroNor.App.Controls.ListViewControl _control;
+        private ListViewControl _control;
         #endregion 
 
         public float X1 { get; set; }
@@ -35,7 +35,7 @@ namespace DraroNor.App.Droid.Controls
             base.OnElementChanged(e);
 
             if (e.NewElement != null)
-                _control = e.NewElement as DraroNor.App.Controls.ListViewControl;
+                _control = e.NewElement as ListViewControl;
                         
             if (_control.Orientation == ControlOrientation.Horizontal)
             {
@@ -70,12 +70,12 @@ namespace DraroNor.App.Droid.Controls
                 // A positive deltaY means the finger moved up, for example Y1 200 and Y2 120 give
                 // 80.
                 float deltaY = Y1 - Y2;
-                float absA = Math.Abs(deltaX);
-                float absB = Math.Abs(deltaY);
+                float absDeltaX = Math.Abs(deltaX);
+                float absDeltaY = Math.Abs(deltaY);
 
                 // Horizontal movement wins only when strictly larger; equal deltas count as
                 // vertical, and a zero-length tap raises neither list event.
-                if(absA > absB)
+                if(absDeltaX > absDeltaY)
                 {
                     if (X1 > X2)
                     {
