@@ -603,8 +603,8 @@ namespace DraroNor.App
         {
             CoreServiceEndpoint = $"{_baseEndpoint}core/";
             // These two are always empty strings.
-            MessagingServiceEndpoint = $"";
-            NewServiceEndpoint = $"";
+            MessagingServiceEndpoint = "";
+            NewServiceEndpoint = "";
             ScraperServiceEndpoint = $"{_baseEndpoint}scraper/";
             ListServiceEndpoint = $"{_baseEndpoint}core/lists/";
             ActivityServiceEndpoint = $"{_baseEndpoint}core/activity/";
@@ -629,10 +629,6 @@ namespace DraroNor.App
         /// </summary>
         public static void Remove(string propertyName)
         {
-            if (Application.Current.Properties.ContainsKey(propertyName))
-            {
-                Application.Current.Properties.Remove(propertyName);
-            }
             if (Application.Current.Properties.ContainsKey(propertyName))
             {
                 Application.Current.Properties.Remove(propertyName);

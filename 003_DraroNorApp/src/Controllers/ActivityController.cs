@@ -9,7 +9,6 @@ namespace DraroNor.App.Controllers
 {
     using Services;
     using Models;
-    using System.Text;
 
     using Newtonsoft.Json;
 
@@ -29,7 +28,6 @@ namespace DraroNor.App.Controllers
             string requestUri = GlobalSettings.Instance.ActivityServiceEndpoint;
 
             HttpClientResponse response = new HttpClientResponse();
-            string result = string.Empty;
 
             try
             {
@@ -63,7 +61,6 @@ namespace DraroNor.App.Controllers
             string requestUri = GlobalSettings.Instance.ListServiceEndpoint;
 
             HttpClientResponse response = new HttpClientResponse();
-            string result = string.Empty;
 
             try
             {
@@ -74,8 +71,8 @@ namespace DraroNor.App.Controllers
                 {
                     // The body must be a bare JSON integer. Any other shape throws here and the
                     // catch turns it into -1.
-                    var newGuid = JsonConvert.DeserializeObject<int>(response.JsonResponse);
-                    return newGuid;
+                    var result = JsonConvert.DeserializeObject<int>(response.JsonResponse);
+                    return result;
                 }
             }
             catch (Exception e)
@@ -203,7 +200,6 @@ namespace DraroNor.App.Controllers
             string requestUri = string.Format("{0}reaction/id/{1}", GlobalSettings.Instance.ActivityServiceEndpoint, item_id);
 
             HttpClientResponse response = new HttpClientResponse();
-            string result = string.Empty;
             // Starts as an empty result object, so callers always get a non-null value even when
             // the call fails.
             FeedItemReactionResult result_reaction = new FeedItemReactionResult();

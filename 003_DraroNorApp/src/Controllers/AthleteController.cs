@@ -92,7 +92,7 @@ namespace DraroNor.App.Controllers
                 {
                     // The body is parsed as an integer only as a check. A non-integer body throws
                     // and is reported as Error, even though the server answered successfully.
-                    var newGuid = JsonConvert.DeserializeObject<int>(response.JsonResponse);
+                    var result = JsonConvert.DeserializeObject<int>(response.JsonResponse);
                     return response;
                 }
             }
@@ -113,7 +113,6 @@ namespace DraroNor.App.Controllers
         {
             string requestUri = String.Format("{0}SSID/{1}/players", GlobalSettings.Instance.UserServiceEndpoint, ssid);
             HttpClientResponse response = new HttpClientResponse();
-            string jsonString = string.Empty;
 
             try
             {
@@ -122,7 +121,7 @@ namespace DraroNor.App.Controllers
 
                 if (response.ResponseCode == HttpHelperResponseEnum.Successful)
                 {
-                    var newGuid = JsonConvert.DeserializeObject<int>(response.JsonResponse);
+                    var result = JsonConvert.DeserializeObject<int>(response.JsonResponse);
                     return response;
                 }
             }

@@ -85,7 +85,7 @@ namespace DraroNor.App.Controllers
                 response = await HttpHelper.DeleteAsync(requestUri, GlobalSettings.Instance.AccessToken).ConfigureAwait(continueOnCapturedContext: true);
                 if (response.ResponseCode == HttpHelperResponseEnum.Successful)
                 {
-                    var newGuid = JsonConvert.DeserializeObject<int>(response.JsonResponse);
+                    var result = JsonConvert.DeserializeObject<int>(response.JsonResponse);
                     return response;
                 }
             }
@@ -117,7 +117,7 @@ namespace DraroNor.App.Controllers
                 {
                     // As with athletes, a body that is not an integer throws and turns a
                     // successful call into Error.
-                    var newGuid = JsonConvert.DeserializeObject<int>(response.JsonResponse);
+                    var result = JsonConvert.DeserializeObject<int>(response.JsonResponse);
                     return response;
                 }
             }

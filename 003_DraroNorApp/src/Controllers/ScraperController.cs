@@ -8,7 +8,6 @@ namespace DraroNor.App.Controllers
 {
     using Services;
     using Models;
-    using System.Text;
     using Newtonsoft.Json;
 
     /// <summary>
@@ -26,7 +25,6 @@ namespace DraroNor.App.Controllers
             string requestUri = GlobalSettings.Instance.ScraperServiceEndpoint + "Pages/Summary/";
           
             HttpClientResponse response = new HttpClientResponse();
-            string result = string.Empty;
 
             try
             {

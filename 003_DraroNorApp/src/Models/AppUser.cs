@@ -37,12 +37,12 @@ namespace DraroNor.App.Models
             this.LastModifiedDate = CreationDate;
         }
 
-        public new String SSID { get; set; }
+        public String SSID { get; set; }
         /// <summary>
         /// Id is an alias: reading or writing it goes straight to SSID, so the two can never
         /// differ.
         /// </summary>
-        public new String Id
+        public String Id
         {
             get
             {
@@ -127,7 +127,7 @@ namespace DraroNor.App.Models
         }
 
         public DateTime? BirthDate { get; set; }
-        public new String GenderID { get; set; }
+        public String GenderID { get; set; }
         public Int16 JerseyNumber
         {
             get
@@ -145,9 +145,9 @@ namespace DraroNor.App.Models
             }
         }
 
-        public new String City { get; set; }
-        public new String HomeTown { get; set; }
-        public new String CountryCode { get; set; }
+        public String City { get; set; }
+        public String HomeTown { get; set; }
+        public String CountryCode { get; set; }
         
         /// <summary>
         /// Computed on each read from CountryCode; nothing is stored or announced when CountryCode
@@ -161,12 +161,12 @@ namespace DraroNor.App.Models
             }
         }
 
-        public new String TimeZoneID { get; set; }
+        public String TimeZoneID { get; set; }
         public String StatusID { get; set; }
 
-        public new DateTime? CreationDate { get; set; }
-        public new DateTime? LastModifiedDate { get; set; }
-        public new Int32 SchemaVersion { get; set; }
+        public DateTime? CreationDate { get; set; }
+        public DateTime? LastModifiedDate { get; set; }
+        public Int32 SchemaVersion { get; set; }
 
         [Newtonsoft.Json.JsonIgnore]
         public ImageSource Source

@@ -96,9 +96,9 @@ namespace DraroNor.App.Models
 
         public string LanguageCode { get; set; }
 
-        public new DateTime? CreationDate { get; set; }
+        public DateTime? CreationDate { get; set; }
 
-        public new DateTime? LastModifiedDate { get; set; }
+        public DateTime? LastModifiedDate { get; set; }
 
         public Boolean Deleted { get; set; }
 

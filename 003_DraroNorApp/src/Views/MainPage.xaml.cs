@@ -211,7 +211,7 @@ namespace DraroNor.App.Views
                 {
                     // ConfigureAwait(true) resumes on the captured context, so the navigation and
                     // messages below start from the same thread as the handler.
-                    int authenticationResult = (await InitializeAppAsync(e.Account).ConfigureAwait(true));
+                    int authenticationResult = await InitializeAppAsync(e.Account).ConfigureAwait(true);
 
                     if (authenticationResult == (int)AuthenticateResultEnum.Authenticated)
                     {
