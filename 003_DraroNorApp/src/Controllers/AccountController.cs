@@ -44,14 +44,14 @@ namespace DraroNor.App.Controllers
                 response                = await HttpHelper.PostAsync(GlobalSettings.Instance.UserAuthenticateEndpoint, content, null);
 
 				//Check if the URL starts with the authorize callback
-				var tmpResponse         = WebUtility.UrlDecode(response.JsonResponse);
+				var decodedResponse     = WebUtility.UrlDecode(response.JsonResponse);
 				// Success is detected only by the decoded reply starting with the authorize
 				// callback, not by the HTTP status.
-				if (tmpResponse.StartsWith(GlobalSettings.Instance.AuthorizeCallback)) {
+				if (decodedResponse.StartsWith(GlobalSettings.Instance.AuthorizeCallback)) {
 					response.ResponseCode   = HttpHelperResponseEnum.Successful;
                     // The decoded callback text is returned to the caller in place of the raw
                     // reply.
-                    response.JsonResponse   = tmpResponse;
+                    response.JsonResponse   = decodedResponse;
 					return response;
 				} else {
 					// Any other reply, including an error page, is reported as DoesNotExist.
@@ -82,10 +82,10 @@ namespace DraroNor.App.Controllers
                 response.ResponseCode = HttpHelperResponseEnum.Failed;
                 // The user is looked up first because the password endpoint is addressed by SSID,
                 // not by email.
-                var tmp = await GetUserByUsernameAsync(email);
-                if (tmp.JsonResponseObject != null)
+                var userResponse = await GetUserByUsernameAsync(email);
+                if (userResponse.JsonResponseObject != null)
                 {
-                    AppUser item = tmp.JsonResponseObject as AppUser;
+                    AppUser item = userResponse.JsonResponseObject as AppUser;
 
                     // The SSID is both in the path and the body, and an empty token is sent, so
                     // this runs for signed-out users.
@@ -505,17 +505,17 @@ namespace DraroNor.App.Controllers
             try
             {
                 //Execute all tasks in Parallell
-                var t1 = ListController.GetGendersAsync();
+                var gendersTask = ListController.GetGendersAsync();
                 // The three requests run concurrently; the two list calls are awaited together
                 // with the user lookup.
-                var t2 = ListController.GetCountriesAsync();
-                var t3 = GetUserBySSIDAsync(ssid);
+                var countriesTask = ListController.GetCountriesAsync();
+                var userTask = GetUserBySSIDAsync(ssid);
 
-                await Task.WhenAll(t1, t2, t3);
+                await Task.WhenAll(gendersTask, countriesTask, userTask);
 
-                genders = t1.Result;
-                countries = t2.Result;
-                response = t3.Result;
+                genders = gendersTask.Result;
+                countries = countriesTask.Result;
+                response = userTask.Result;
 
                 //Cache now
                 if (genders?.Count > 0)
@@ -535,7 +535,7 @@ namespace DraroNor.App.Controllers
                 {
                     // Unlike GetUserBySSIDAsync's own code, this checks the raw HTTP status before
                     // trusting the parsed user.
-                    if (response != null && response.HTTPStatusCode == System.Net.HttpStatusCode.OK)
+                    if (response.HTTPStatusCode == System.Net.HttpStatusCode.OK)
                     {
                         if (response.JsonResponseObject != null)
                         {

@@ -81,19 +81,19 @@ namespace DraroNor.App.Views
 			if (teams.Count > 0)
 			{
 
-				var x = teams.Count;
+				var shownCount = teams.Count;
 				if (teams.Count > 10)
-					x = 10;
+					shownCount = 10;
 
 				teamsText = string.Empty;
-				for (int i = 0; i < x; i++)
+				for (int i = 0; i < shownCount; i++)
 				{
 					var team = teams[i];
 					teamsText += team.Name + ", ";
 				}
 
 				// Only a list cut at ten gets the tap that opens the full list.
-				if (x < teams.Count)
+				if (shownCount < teams.Count)
 				{
 
 					teamsText += " more...";
