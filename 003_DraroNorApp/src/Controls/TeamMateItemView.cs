@@ -104,7 +104,7 @@ namespace DraroNor.App.Controls
 				});
 
 			//Hide Approval Image if Status is not Pending
-			if (_teamMate.StatusID != 1)
+			if (_teamMate.StatusID != (int)TeamMateStatusEnum.ReceivedPending)
 				_imageActionApproval.IsVisible = false;
 
 			_imageActionDelete = new Image()
@@ -117,7 +117,7 @@ namespace DraroNor.App.Controls
 			_imageActionDelete.SetBinding(Image.SourceProperty, "CheckImageSource");
 
 			TapGestureRecognizer imageActionDeleteGesture = new TapGestureRecognizer();
-			if (_teamMate.StatusID != 0)
+			if (_teamMate.StatusID != (int)TeamMateStatusEnum.None)
 			{
 				imageActionDeleteGesture.Tapped += (object sender, EventArgs e) =>
 				{

@@ -3,7 +3,7 @@ using System;
 namespace DraroNor.App.Models
 {
     /// <summary>
-    /// ReactionTypeID starts at 1 and IconUrl at an empty string, so neither is null when not set.
+    /// ReactionTypeID starts at Postive (1) and IconUrl at an empty string, so neither is null when not set.
     /// </summary>
     public sealed class FeedItemReaction
     {
@@ -15,7 +15,7 @@ namespace DraroNor.App.Models
         public string ReactedByName { get; set; }
         public string ReactedByAvatarUrl { get; set; }
 
-        public Int16 ReactionTypeID { get; set; } = 1;
+        public Int16 ReactionTypeID { get; set; } = (short)FeedItemReactionEnum.Postive;
 
         public string IconUrl { get; set; } = "";
     }

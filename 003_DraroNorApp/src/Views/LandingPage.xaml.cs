@@ -287,9 +287,9 @@ namespace DraroNor.App.Views
         }
 
         /// <summary>
-        /// A reactionType of 1 is sent for Like and 2 for Dislike, as OnItemSelected passes them.
+        /// A reactionType of Postive is sent for Like and Negative for Dislike, as OnItemSelected passes them.
         /// </summary>
-        private async void PostUserReaction(FeedItemView item, short reactionType = 1)
+        private async void PostUserReaction(FeedItemView item, short reactionType = (short)FeedItemReactionEnum.Postive)
         {
             FeedItemReactionResult result = new FeedItemReactionResult();
             try
@@ -421,7 +421,7 @@ namespace DraroNor.App.Views
                     break;
 
                 case ItemSelectedAction.Dislike:
-                    PostUserReaction(item, reactionType: 2);
+                    PostUserReaction(item, reactionType: (short)FeedItemReactionEnum.Negative);
                     break;
 
                 case ItemSelectedAction.None:

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using DraroNor.App.Controllers;
 using DraroNor.App.Controls;
+using DraroNor.App.Helpers;
 using DraroNor.App.Models;
 using DraroNor.App.PartialViews;
 using Xamarin.Forms;
@@ -74,8 +75,8 @@ namespace DraroNor.App.Views
                         {
                             foreach (FeedItem feed in _feeds)
                             {
-                                // Every item shown here gets TypeID 1 before its view is built.
-                                feed.TypeID = 1;
+                                // Every item shown here gets the Status type before its view is built.
+                                feed.TypeID = (short)FeedItemTypeEnum.Status;
                                 listResult.Add(new FeedItemView(feed));
                             }
                         });

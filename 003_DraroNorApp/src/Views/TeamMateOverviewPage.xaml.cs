@@ -130,7 +130,7 @@ namespace DraroNor.App.Views
                 {
                     case HttpHelperResponseEnum.Successful:
                         _teamMate.IsSelected = true;
-                        _teamMate.StatusID = 2; // Pending
+                        _teamMate.StatusID = (int)TeamMateStatusEnum.SentPending;
                         // The teammate is added to the local list only after the server accepts
                         // it, so a failed post leaves the cache unchanged.
                         _teamMates.Add(_teamMate);

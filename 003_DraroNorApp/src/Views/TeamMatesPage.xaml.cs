@@ -142,11 +142,11 @@ namespace DraroNor.App.Views
             Label labelGroupSentPending = new Label() { Text = "TeamMate Requests Sent", Style = (Xamarin.Forms.Style)Xamarin.Forms.Application.Current.Resources["Style_ListGroupTitleLabel"], Margin = new Thickness(5) };
             Label labelGroupTeamMates = new Label() { Text = "My TeamMates", Style = (Xamarin.Forms.Style)Xamarin.Forms.Application.Current.Resources["Style_ListGroupTitleLabel"], Margin = new Thickness(5) };
 
-            // StatusID 1, 2 and 3 pick the received, sent and accepted groups; any other value is
+            // The received, sent and accepted statuses pick the three groups; any other value is
             // not shown.
-            List<TeamMate> receivedList = _teamMates.FindAll(s => s.StatusID == 1);
-            List<TeamMate> sendList = _teamMates.FindAll(s => s.StatusID == 2);
-            List<TeamMate> acceptedList = _teamMates.FindAll(s => s.StatusID == 3);
+            List<TeamMate> receivedList = _teamMates.FindAll(s => s.StatusID == (int)TeamMateStatusEnum.ReceivedPending);
+            List<TeamMate> sendList = _teamMates.FindAll(s => s.StatusID == (int)TeamMateStatusEnum.SentPending);
+            List<TeamMate> acceptedList = _teamMates.FindAll(s => s.StatusID == (int)TeamMateStatusEnum.Accepted);
             
             // LoadItems runs from background tasks, so all changes to listResult are marshalled to
             // the main thread.
@@ -235,9 +235,8 @@ namespace DraroNor.App.Views
                 switch (response.ResponseCode)
                 {
                     case HttpHelperResponseEnum.Successful:
-                        teamMate.StatusID = 3;
+                        teamMate.StatusID = (int)TeamMateStatusEnum.Accepted;
                         listResult.Clear();
-                        teamMate.StatusID = 3;
                         // LoadItems is called directly here; it still posts its UI work to the
                         // main thread.
                         LoadItems();
