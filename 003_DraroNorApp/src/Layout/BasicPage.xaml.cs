@@ -38,7 +38,7 @@ namespace DraroNor.App.Layout
                 this.msgConfirm.HorizontalTextAlignment = this.msgFailed.HorizontalTextAlignment = TextAlignment.Center;
 			}
 
-            if (Device.RuntimePlatform == "iOS")
+            if (Device.RuntimePlatform == Device.iOS)
             {
                 PageTitleBar.TitleTextAlignment = TextAlignment.Center;
             }
@@ -111,7 +111,7 @@ namespace DraroNor.App.Layout
 
 		public View PageContent
 		{
-			get  {return (View)pageContainer.Content; }
+			get  {return pageContainer.Content; }
 			set { pageContainer.Content = value; }
 		}
 
@@ -220,8 +220,6 @@ namespace DraroNor.App.Layout
                     {
                         if (scrollView.Content == pageContainer && !innerLayout.Children.Contains(pageContainer))
                         {
-                            var positionInStack = innerLayout.Children.IndexOf(scrollView);
-
                             // Inserts before the last child, which the layout places just above
                             // the toolbar, where the scroll view used to sit.
                             innerLayout.Children.Insert(innerLayout.Children.Count - 1, pageContainer);
