@@ -39,7 +39,7 @@ namespace DraroNor.App.IdentityServer
             // The flow is hybrid (code plus id_token). prompt=login makes the server ask for
             // credentials every time. Scope, nonce and state are inserted without escaping, so
             // they must already be URL-safe. The client secret goes only to the token endpoint.
-            var u = new Uri(string.Format("{0}?client_id={1}&response_type={2}&redirect_uri={3}&scope={4}&nonce={5}&state={6}&prompt=login",
+            var initialUrl = new Uri(string.Format("{0}?client_id={1}&response_type={2}&redirect_uri={3}&scope={4}&nonce={5}&state={6}&prompt=login",
                 AuthorizeUrl.AbsoluteUri,
                 Uri.EscapeDataString(ClientId),
                 "code+id_token",
@@ -48,7 +48,7 @@ namespace DraroNor.App.IdentityServer
                 _nonce,
                 _state));
 
-            return Task.FromResult(u);
+            return Task.FromResult(initialUrl);
         }
 
         bool IsImplicit

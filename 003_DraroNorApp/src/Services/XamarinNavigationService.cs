@@ -45,16 +45,16 @@ namespace DraroNor.App.Services
 
 		public async Task NavigateToView (Type view_model_type)
 		{
-			Type t;
-			if (!this.m_page_view_model_mappings.TryGetValue (view_model_type, out t)) 
+			Type viewType;
+			if (!this.m_page_view_model_mappings.TryGetValue (view_model_type, out viewType)) 
 				throw new ArgumentException("No view found in View Mapping for " + view_model_type.FullName + ".");
 
 			// The page needs a parameterless constructor. Without one, FirstOrDefault returns null
 			// and Invoke throws a NullReferenceException.
-			Page p = t.GetTypeInfo ().DeclaredConstructors.FirstOrDefault (dc => dc.GetParameters ().Count () <= 0)
+			Page page = viewType.GetTypeInfo ().DeclaredConstructors.FirstOrDefault (dc => dc.GetParameters ().Count () <= 0)
 					.Invoke (null) as Page;
 
-			await this.XamarinFormsNavigationInstance.PushAsync (p);
+			await this.XamarinFormsNavigationInstance.PushAsync (page);
 		}
 
 		public async Task RemoveLastView ()

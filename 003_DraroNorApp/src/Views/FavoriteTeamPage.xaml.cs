@@ -278,9 +278,9 @@ namespace DraroNor.App.Views
                     // Set item as connected
                     team.IsConnected = true;
 
-                    View t = new TeamItemView(team);
+                    View teamView = new TeamItemView(team);
 
-                    this.listResult.Add(t);
+                    this.listResult.Add(teamView);
                 }
 
                 this.listResult.IsBusy = false;

@@ -32,7 +32,7 @@ namespace DraroNor.App.Views
         /// Links that scraped to nothing. They are skipped on later scans, so the same dead link is
         /// not fetched again on every space typed.
         /// </summary>
-        List<string> _contentNull = new List<string>();
+        List<string> _linksWithoutContent = new List<string>();
         ActivityIndicator _activity;
         AppUser _user = GlobalSettings.Instance.CachedUser;
         MediaFile _selectedMediaFile;
@@ -114,8 +114,8 @@ namespace DraroNor.App.Views
                     Device.BeginInvokeOnMainThread(() =>
                     {
                         // The failed link is recorded on the main thread, the same thread that
-                        // reads _contentNull in TextStatus_TextChanged.
-                        _contentNull.Add(link);
+                        // reads _linksWithoutContent in TextStatus_TextChanged.
+                        _linksWithoutContent.Add(link);
                         buttonGetImage.IsVisible = true;
                         _isGettingLink = false;
                         _activity = null;
@@ -303,7 +303,7 @@ namespace DraroNor.App.Views
                         {
                             if (ValidationHelper.IsUrlValid(item))
                             {
-                                if (!_contentNull.Contains(item))
+                                if (!_linksWithoutContent.Contains(item))
                                 {
                                     _isGettingLink = true;
                                     // Awaited before the text is edited; InsertScrap's own main-thread
