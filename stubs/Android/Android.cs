@@ -1,5 +1,5 @@
 // Stand-in for Mono.Android (the phone's Android API, not served here): the members that the app head
-// (001) and the component library's Android half (002) call, plus the main thread's message loop.
+// (DraroNor.App.Droid) and the component library's Android half (Valsara.Components.XamarinForms.Android) call, plus the main thread's message loop.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

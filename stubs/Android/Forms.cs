@@ -1,6 +1,6 @@
 // Stand-in for Xamarin.Forms.Platform.Android (the Forms host on the phone, not served here): Forms.Init
-// with the platform services, the activity that loads the app, and the renderer base classes that 001
-// and 002 derive from.
+// with the platform services, the activity that loads the app, and the renderer base classes that the app
+// head and the component library's Android half derive from.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -27,7 +27,7 @@ namespace DraroNor.Device
     {
         public const string Help = "screen | tap TEXT[#N] | type FIELD = TEXT | pick PICKER = ITEM | swipe up|down | tab N|NAME | back | wait TEXT | picture FILE | sleep | resume | quit";
 
-        /// <summary>The launch extra that carries the server address (001 MainActivity.ServerAddressExtra).</summary>
+        /// <summary>The launch extra that carries the server address (DraroNor.App.Droid's MainActivity.ServerAddressExtra).</summary>
         private const string ServerAddressExtra = "ServerAddress";
         private static readonly TimeSpan Patience = TimeSpan.FromSeconds(20);
 
