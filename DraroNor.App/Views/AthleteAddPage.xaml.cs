@@ -26,7 +26,7 @@ namespace DraroNor.App.Views
 
 			NavigationPage.SetHasNavigationBar(this, false);
 
-			if (Device.RuntimePlatform == "Android")
+			if (Device.RuntimePlatform == Device.Android)
 			{
 				this.searchBar.HeightRequest = 40;
 			}

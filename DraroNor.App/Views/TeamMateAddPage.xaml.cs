@@ -26,7 +26,7 @@ namespace DraroNor.App.Views
 		{
 			InitializeComponent ();
 			NavigationPage.SetHasNavigationBar (this, false);
-			if (Device.RuntimePlatform == "Android") {
+			if (Device.RuntimePlatform == Device.Android) {
 				searchBar.HeightRequest = 40;
 			}
 		
